@@ -1,0 +1,17 @@
+using FM36XXConfigurator.Common.Enums;
+
+namespace FM36XXConfigurator.Protocol.Requesting
+{
+	internal class GetParamRequest : IRequestPacket
+	{
+		public string Request
+		{
+			get
+			{
+                // Requests the parameter set; the command ends with a newline.
+                string request = string.Format("S:get_param:{0}", "\n");
+				return request;
+			}
+		}
+	}
+}

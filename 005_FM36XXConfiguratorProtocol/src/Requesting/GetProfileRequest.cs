@@ -1,0 +1,17 @@
+using FM36XXConfigurator.Common.Enums;
+
+namespace FM36XXConfigurator.Protocol.Requesting
+{
+	internal class GetProfileRequest : IRequestPacket
+	{
+		public string Request
+		{
+			get
+			{
+				// Requests the profile from the tracker; the command ends with a newline.
+				string request = string.Format(Common.Globalization.FormatProvider, "P:get_profile1{0}", "\n");
+				return request;
+			}
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using FM36XXConfigurator.Common.Enums;
+
+namespace FM36XXConfigurator.Protocol.Requesting
+{
+	public class SimPinRequest : IRequestPacket
+	{
+		public string Request
+		{
+			get
+			{
+				// Asks for the SIM PIN status; the command ends with a newline.
+				string request = string.Format(":simpin_stt:{0}", "\n");
+				return request;
+			}
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System.Text.RegularExpressions;
+
+namespace FM36XXConfigurator.Protocol.Response
+{
+    /// <summary>
+    /// Confirmation that the green driving scenario settings were processed.
+    /// </summary>
+    internal class ProfileSetGreenDrivingResponse : ResponsePacketBase
+    {
+        private static readonly Regex SetProfileResponseRegex =
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENGREEN processed" + NumberLineSeparator);
+
+        public override Regex ResponseRegex
+        {
+            get { return SetProfileResponseRegex; }
+        }
+
+        public override string Response
+        {
+            get { return ResponseMatch.Value; }
+        }
+    }
+}

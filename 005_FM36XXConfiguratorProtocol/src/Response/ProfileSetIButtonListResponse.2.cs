@@ -1,0 +1,24 @@
+using System.Text.RegularExpressions;
+
+namespace FM36XXConfigurator.Protocol.Response
+{
+    using RegexOptions = System.Text.RegularExpressions.RegexOptions;
+
+    internal class ProfileSetIButtonListResponse : ResponsePacketBase
+    {
+        private static readonly Regex Regex =
+            new Regex(
+                @"\[GLOBALS\]\->ibuttons\d+ Configured" + "\r",
+                RegexOptions.Compiled | RegexOptions.CultureInvariant
+            );
+        public override Regex ResponseRegex
+        {
+            get { return Regex; }
+        }
+
+        public override string Response
+        {
+            get { return ResponseMatch.Value; }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Text.RegularExpressions;
+using FM36XXConfigurator.Protocol.Response;
+
+namespace FM36XXConfigurator.Protocol.Response
+{
+    /// <summary>
+    /// Confirms the jamming write, ending with ResponseEnd.
+    /// </summary>
+    internal class ProfileSetJammingResponse : ResponsePacketBase
+    {
+        private static readonly Regex SetProfileResponseRegex =
+            new Regex(@"\[PARAM\.PARSER\]\->SScenJamm processed" + ResponseEnd);
+
+        public override Regex ResponseRegex
+        {
+            get { return SetProfileResponseRegex; }
+        }
+
+        public override string Response
+        {
+            get { return ResponseMatch.Value; }
+        }
+    }
+}

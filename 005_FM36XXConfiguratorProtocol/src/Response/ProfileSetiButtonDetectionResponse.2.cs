@@ -1,0 +1,23 @@
+using System.Text.RegularExpressions;
+
+namespace FM36XXConfigurator.Protocol.Response
+{
+    /// <summary>
+    /// Confirmation that the iButton detection scenario settings were processed.
+    /// </summary>
+    internal class ProfileSetiButtonDetectionResponse : ResponsePacketBase
+    {
+        private static readonly Regex SetProfileResponseRegex =
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENIBTNDETECT processed" + NumberLineSeparator);
+
+        public override Regex ResponseRegex
+        {
+            get { return SetProfileResponseRegex; }
+        }
+
+        public override string Response
+        {
+            get { return ResponseMatch.Value; }
+        }
+    }
+}
