@@ -1,0 +1,9 @@
+namespace Jalterex.Configurator.Mapping
+{
+	public enum ProfileReaderResult
+	{
+		Ok,
+		FileNotFound,
+		InvalidFormat
+	}
+}
