@@ -7,6 +7,25 @@ namespace FM36XXConfigurator.Common {
     public partial class Profile : global::System.Data.DataSet, global::Jalterex.Configurator.Mapping.IProfile {
         
         /// <summary>
+        /// The ProfileId every row of this profile carries; the Profile row is added with it.
+        /// </summary>
+        public short CurrentProfileId {
+            get {
+                return 1;
+            }
+        }
+        
+        /// <summary>
+        /// True once the profile holds its Profile row, i.e. it was read from a device or a file;
+        /// a new, empty Profile has none.
+        /// </summary>
+        public bool HasData {
+            get {
+                return (this._Profile != null) && (this._Profile.Count > 0);
+            }
+        }
+        
+        /// <summary>
         /// Binds each typed table field and relation field to the object of the same name already
         /// held by the DataSet, so typed accessors reach the loaded data instead of stale
         /// references. When initTable is false, only the fields are rebound and each table's own
