@@ -3134,7 +3134,6 @@ namespace FM36XXConfigurator.Common {
                 this.columnProfileId.AllowDBNull = false;
                 this.columnIButtonListId.AutoIncrement = true;
                 this.columnIButtonListId.AllowDBNull = false;
-                this.columnIButtonId.MaxLength = 16;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4834,7 +4833,6 @@ namespace FM36XXConfigurator.Common {
                                 this.columnEventnumId}, true));
                 this.columnProfileId.AllowDBNull = false;
                 this.columnEventnumId.AllowDBNull = false;
-                this.columnText.MaxLength = 90;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
