@@ -48,32 +48,31 @@ namespace FM36XXConfigurator.DeviceSelect
             deviceGroupBox.Text = String.Format(Resources.DeviceOnPort, _device.PortName);
             IMEITextBox.Text = _device.Imei;
             versionTextBox.Text = _device.FirmwareVersion.ToString();
-            // The "login required" row is hidden exactly when a login is required, and only gets
-            // its text in the not-required case.
+            // The "login required" row is shown only when a login is required.
             if(_device.Security.LoginRequired)
             {
-                HideLoginRequired();
                 loginRequiredLabel.Text = Resources.Required;
             }
             else
             {
+                HideLoginRequired();
                 loginRequiredLabel.Text = Resources.NotRequired;
             }
             securityLabel.Text = _device.Security.State.ToString();
-            // Disabled security offers Unlock instead of Connect; Denied and any unknown state
+            // A locked device offers Unlock instead of Connect; an unknown IMEI and any other state
             // disable the button, so clicking can never raise ConnectDevice for them.
             switch (_device.Security.State)
             {
-                case SecurityState.None:
+                case SecurityState.Unsecured:
                     ActionButton.Text = Resources.Connect;
                     break;
-                case SecurityState.Enabled:
+                case SecurityState.Secured:
                     ActionButton.Text = Resources.Connect;
                     break;
-                case SecurityState.Disabled:
+                case SecurityState.Locked:
                     ActionButton.Text = Resources.Unlock;
                     break;
-                case SecurityState.Denied:
+                case SecurityState.UnknowImei:
                     DisableAction(); 
                     ActionButton.Text = Resources.NotAvailable_Short;
                     break;

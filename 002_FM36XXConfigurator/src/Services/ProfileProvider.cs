@@ -103,6 +103,10 @@ namespace FM36XXConfigurator.Services
 
         private void OnProfileChanged()
         {
+            // Every loaded profile reaches the settings pages; a dropped one was already cleared.
+            if (_profile != null)
+                ConfigControlManager.Instance.SetProfile(_profile);
+
             if (ProfileChanged != null)
                 ProfileChanged(this, new ProfileChangedEventArgs(_profile, _profileSource));
         }
