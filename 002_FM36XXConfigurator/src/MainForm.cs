@@ -286,7 +286,7 @@ namespace FM36XXConfigurator
                     var error = t.Exception.InnerException as PortOperationException;
                     SetStatus(error == null ? Resources.Failed : Resources.Failed + ": " + error.TaskResult);
                 }
-                else if (t.Result.UpdateStatus == UpdateKeywordResult.KeywordStatus.Error)
+                else if (t.Result.UpdateStatus == UpdateKeywordResult.KeywordStatus.UpdateFailed)
                 {
                     SetStatus(Resources.Failed + ": " + t.Result.RequestAnswer);
                 }
