@@ -10,7 +10,8 @@
 //   --unlock-key <key>  the key :CFG_Unlock: accepts (default 12345678)
 //   --profile <file>    device lines loaded at start (default profile.txt beside the program)
 //   --records <file>    records sent on f:upload_records (default records.bin beside the program)
-// It prints "ready <link> -> <pty>" once the port is up and runs until killed; Ctrl+C (SIGINT) also removes the link.
+// It prints "ready <link> -> <pty>" once the port is up and runs until stopped. Ctrl+C in a terminal removes the
+// link; a link left by a killed stand-in is replaced by the next start on that port or with that pty.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -56,6 +57,14 @@ namespace DeviceStandIn
 			var slave = Marshal.PtrToStringAnsi(ptsname(fd));
 			_link = "/dev/ttyUSB" + Option(options, "port", "7");
 			unlink(_link);
+			// A link left by a killed stand-in that had this pty would now lead here too.
+			var target = new byte[256];
+			foreach (var path in Directory.GetFiles("/dev", "ttyUSB*"))
+			{
+				var length = (int)readlink(path, target, (IntPtr)target.Length);
+				if (length > 0 && Encoding.ASCII.GetString(target, 0, length) == slave)
+					unlink(path);
+			}
 			if (symlink(slave, _link) != 0)
 			{
 				Console.Error.WriteLine("cannot link {0}: errno {1}", _link, Marshal.GetLastWin32Error());
@@ -144,5 +153,8 @@ namespace DeviceStandIn
 
 		[DllImport("libc")]
 		private static extern int unlink(string path);
+
+		[DllImport("libc")]
+		private static extern IntPtr readlink(string path, byte[] buffer, IntPtr size);
 	}
 }
