@@ -49,9 +49,11 @@ namespace FM36XXConfigurator.Configuration
                 Resources.Settings_SMS,
                 typeof(SmsUserControl));
 
+#if WPF
             var smsEventSettings = new ConfigControlDescription(
                 Resources.Settings_SmsEvents,
                 typeof(SmsEventsShellUserControl));
+#endif
 
             var operatorSettings = new ConfigControlDescription(
                 Resources.Settings_OperatorList,
@@ -60,7 +62,9 @@ namespace FM36XXConfigurator.Configuration
             // The order of these AddChild calls sets the order of the mobile network subpages.
             gsmSettings.AddChild(gprsSettings);
             gsmSettings.AddChild(smsSettings);
+#if WPF
             gsmSettings.AddChild(smsEventSettings);
+#endif
             gsmSettings.AddChild(operatorSettings);
 
             // AddRange copies the children present at this moment, so it must stay after the

@@ -18,8 +18,8 @@ namespace FM36XXConfigurator.Configuration.GSMControls
         {
             InitializeComponent();
             Localize();
-            // Every IoType value except Odometer gets a row.
-            var fm36XxIoTypes = ((IoType[]) Enum.GetValues(typeof (IoType))).Except(new[] {IoType.Odometer});
+            // Every IoType value that is an SMS event gets a row.
+            var fm36XxIoTypes = IoTypeFactory.GetSmsEvents();
             // Rows are sorted by enum value. The index ranges in the visibility methods depend on
             // this order, so adding or removing an IoType value shifts which rows they match.
             SmsEvents = fm36XxIoTypes.OrderBy(x => x).Select(x => new SmsEvent(x, x.ResourceString())).ToList();
@@ -145,9 +145,9 @@ namespace FM36XXConfigurator.Configuration.GSMControls
                             SmsEvents.ToArray()[i].Visible = true;
                         }
                     }
-                    else if (isLVAN200 == AllCanMode.AllCan700)
+                    else if (isLVAN200 == AllCanMode.AllCan300)
                     {
-                        // AllCan700 hides only 137 to 139, and row 140 stays visible.
+                        // AllCan300 hides only 137 to 139, and row 140 stays visible.
                         if (i >= 137 && i < 140)
                         {
                             SmsEvents.ToArray()[i].Visible = false;
