@@ -74,7 +74,7 @@ namespace FM36XXConfigurator.Configuration
 	internal static class IoCalculatorExtensions
 	{
 		/// <summary>
-		/// Monitoring elements come first, then AVL elements. The size lookups below depend on this
+		/// Base IO elements come first, then LV-CAN elements. The size lookups below depend on this
 		/// order matching the profile's IO and LvCan lists.
 		/// </summary>
 		private static readonly IoElement[] StandardIoElements;
@@ -82,8 +82,8 @@ namespace FM36XXConfigurator.Configuration
 		{
 			var list = new System.Collections.Generic.List<IoElement>();
 
-			list.AddRange(IoElementFactory.GetIoElements(IoGroup.MonitoringIo));
-			list.AddRange(IoElementFactory.GetIoElements(IoGroup.AvlIo));
+			list.AddRange(IoElementFactory.GetIoElements(IoGroup.BaseIo));
+			list.AddRange(IoElementFactory.GetIoElements(IoGroup.LvCanIo));
 
 			StandardIoElements = list.ToArray();
 		}

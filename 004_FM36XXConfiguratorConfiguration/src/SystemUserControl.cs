@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using FM36XXConfigurator.Common.Configuration;
 using FM36XXConfigurator.Common.Enums;
 using FM36XXConfigurator.Common.Extensions;
 using FM36XXConfigurator.Configuration.Extensions;
-using FM36XXConfigurator.Protocol.Packages;
 
 namespace FM36XXConfigurator.Configuration
 {

@@ -348,6 +348,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
             this.immobilizerComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.immobilizerComboBox.FormattingEnabled = true;
             this.immobilizerComboBox.Name = "immobilizerComboBox";
+            this.immobilizerComboBox.SelectedIndexChanged += new System.EventHandler(this.immobilizerComboBox_SelectedIndexChanged);
             // 
             // imobilizerLabel
             // 
@@ -359,6 +360,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
             resources.ApplyResources(this.iButtonsButton, "iButtonsButton");
             this.iButtonsButton.Name = "iButtonsButton";
             this.iButtonsButton.UseVisualStyleBackColor = true;
+            this.iButtonsButton.Click += new System.EventHandler(this.iButtonsButton_Click);
             // 
             // iButtonListLabel
             // 
@@ -371,6 +373,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
             this.immobilizerDoutConrolComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.immobilizerDoutConrolComboBox.FormattingEnabled = true;
             this.immobilizerDoutConrolComboBox.Name = "immobilizerDoutConrolComboBox";
+            this.immobilizerDoutConrolComboBox.SelectedIndexChanged += new System.EventHandler(this.immobilizerDoutControlComboBox_SelectedIndexChanged);
             // 
             // iButtionListCheckingComboBox
             // 
@@ -378,6 +381,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
             this.iButtionListCheckingComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.iButtionListCheckingComboBox.FormattingEnabled = true;
             this.iButtionListCheckingComboBox.Name = "iButtionListCheckingComboBox";
+            this.iButtionListCheckingComboBox.SelectedIndexChanged += new System.EventHandler(this.iButtonComboBox_SelectedIndexChanged);
             // 
             // immobilaizerDoutControlLabel
             // 

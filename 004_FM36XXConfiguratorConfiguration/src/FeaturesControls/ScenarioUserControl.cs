@@ -8,7 +8,6 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
     using Common;
     using Extensions;
     using Protocol;
-    using Configuration.Profile.IoControlElements;
     using Properties;
 
     public partial class ScenarioUserControl : ConfigurationPanelUserControl, IConfigurationControl
