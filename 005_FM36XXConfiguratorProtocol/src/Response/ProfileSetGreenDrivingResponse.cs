@@ -1,16 +1,15 @@
 using System.Text.RegularExpressions;
-using FM36XXConfigurator.Protocol.Response;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Confirms the green driving write, ending with ResponseEnd.
+    /// Confirmation that the green driving scenario settings were processed.
     /// </summary>
     internal class ProfileSetGreenDrivingResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SScenGreen processed" + ResponseEnd);
-        
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENGREEN processed" + NumberLineSeparator);
+
         public override Regex ResponseRegex
         {
             get { return SetProfileResponseRegex; }

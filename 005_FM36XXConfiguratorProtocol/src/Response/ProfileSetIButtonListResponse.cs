@@ -1,19 +1,19 @@
 using System.Text.RegularExpressions;
-using FM36XXConfigurator.Protocol.Response;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
-    /// <summary>
-    /// The key list is sent with an "S:ibuttons" prefix but confirmed as "SScenIbtList processed".
-    /// </summary>
+    using RegexOptions = System.Text.RegularExpressions.RegexOptions;
+
     internal class ProfileSetIButtonListResponse : ResponsePacketBase
     {
-        private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SScenIbtList processed" + ResponseEnd);
-
+        private static readonly Regex Regex =
+            new Regex(
+                @"\[GLOBALS\]\->ibuttons\d+ Configured" + "\r",
+                RegexOptions.Compiled | RegexOptions.CultureInvariant
+            );
         public override Regex ResponseRegex
         {
-            get { return SetProfileResponseRegex; }
+            get { return Regex; }
         }
 
         public override string Response

@@ -1,15 +1,14 @@
 using System.Text.RegularExpressions;
-using FM36XXConfigurator.Protocol.Response;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Confirms the idling write, ending with ResponseEnd.
+    /// Confirmation that the idling scenario settings were processed.
     /// </summary>
     internal class ProfileSetIdlingResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SScenIdling processed" + ResponseEnd);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENIDLING processed" + NumberLineSeparator);
 
         public override Regex ResponseRegex
         {

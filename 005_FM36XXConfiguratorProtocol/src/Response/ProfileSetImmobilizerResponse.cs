@@ -1,15 +1,14 @@
 using System.Text.RegularExpressions;
-using FM36XXConfigurator.Protocol.Response;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Confirms the immobilizer write, ending with ResponseEnd.
+    /// Confirmation that the immobilizer scenario settings were processed.
     /// </summary>
-    internal class ProfileSetImmobilizerResponse : ResponsePacketBase
+    internal class ProfileSetImmobilizerResponse : ResponsePacketBase 
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SScenImmo processed" + ResponseEnd);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENIMMO processed" + NumberLineSeparator);
 
         public override Regex ResponseRegex
         {

@@ -1,15 +1,14 @@
 using System.Text.RegularExpressions;
-using FM36XXConfigurator.Protocol.Response;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Confirms the jamming write, ending with ResponseEnd.
+    /// Confirmation that the jamming scenario settings were processed.
     /// </summary>
     internal class ProfileSetJammingResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SScenJamm processed" + ResponseEnd);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENJAMM processed" + NumberLineSeparator);
 
         public override Regex ResponseRegex
         {

@@ -1,19 +1,19 @@
 using System.Text.RegularExpressions;
-using FM36XXConfigurator.Protocol.Response;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Confirms the combined CAN and LVCAN write as "SLVCAN processed".
+    /// Confirmation that the LVCAN settings were processed; unlike its neighbours this regex is
+    /// compiled.
     /// </summary>
     internal class ProfileSetLvCanResponse : ResponsePacketBase
     {
-        private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SLVCAN processed" + ResponseEnd);
+        private static readonly Regex ProfileSetResponseRegex =
+            new Regex(@"\[PARAM\.PARSER\]->LVCAN processed" + NumberLineSeparator, RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
         {
-            get { return SetProfileResponseRegex; }
+            get { return ProfileSetResponseRegex; }
         }
 
         public override string Response

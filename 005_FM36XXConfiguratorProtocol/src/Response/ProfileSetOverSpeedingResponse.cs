@@ -1,15 +1,14 @@
 using System.Text.RegularExpressions;
-using FM36XXConfigurator.Protocol.Response;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Confirms the overspeeding write, ending with ResponseEnd.
+    /// Confirmation that the overspeeding scenario settings were processed.
     /// </summary>
     internal class ProfileSetOverSpeedingResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SScenOvspd processed" + ResponseEnd);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENOVSPD processed" + NumberLineSeparator);
 
         public override Regex ResponseRegex
         {

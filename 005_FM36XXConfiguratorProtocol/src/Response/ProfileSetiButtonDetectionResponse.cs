@@ -4,8 +4,7 @@ using FM36XXConfigurator.Protocol.Response;
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Confirms the key detection write, ending with ResponseEnd rather than a plain carriage
-    /// return.
+    /// Confirms the key detection write, ending with ResponseEnd.
     /// </summary>
     internal class ProfileSetiButtonDetectionResponse : ResponsePacketBase
     {
