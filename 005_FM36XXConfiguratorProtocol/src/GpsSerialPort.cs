@@ -161,13 +161,13 @@ namespace FM36XXConfigurator.Protocol
 		}
 
 		/// <summary>
-		/// Raised only for a non-empty version. Also throws if no handler is attached, since
-		/// InfoReceived has no default.
+		/// Raised only for a non-empty version.
 		/// </summary>
 		private void OnInfoReceived(string versionWithRevision)
 		{
-			if (!string.IsNullOrEmpty(versionWithRevision))
-				InfoReceived(this, new InfoRecievedEventArgs(versionWithRevision));
+			var handler = InfoReceived;
+			if (handler != null && !string.IsNullOrEmpty(versionWithRevision))
+				handler(this, new InfoRecievedEventArgs(versionWithRevision));
 		}
 
 		private void OnHardwareVersionReceived(HardwareVersion hardwareVersion)
@@ -448,7 +448,7 @@ namespace FM36XXConfigurator.Protocol
 					}
 					else
 					{
-						OnTimeout(TimeoutReason.Initialization);
+						OnTimeout(TimeoutReason.Unknow);
 					}
 				}
 				catch (Exception e)
@@ -598,12 +598,12 @@ namespace FM36XXConfigurator.Protocol
 					{
 						OnAddKeyword(confSecurityResponse.NewKeywordSaved, confSecurityResponse.Response);
 						return new UpdateKeywordResult(confSecurityResponse.NewKeywordSaved
-														   ? UpdateKeywordResult.KeywordStatus.New
-														   : UpdateKeywordResult.KeywordStatus.Error,
+														   ? UpdateKeywordResult.KeywordStatus.KeywordAdded
+														   : UpdateKeywordResult.KeywordStatus.UpdateFailed,
 													   confSecurityResponse.Response);
 					}
 
-					OnTimeout(TimeoutReason.Initialization);
+					OnTimeout(TimeoutReason.Unknow);
 					throw new PortOperationException(PortTaskResult.Timeout);
 				}
 				catch (PortOperationException)
@@ -645,12 +645,12 @@ namespace FM36XXConfigurator.Protocol
 					{
 						OnKeywordChanged(confSecurityResponse.KeywordChanged, confSecurityResponse.Response);
 						return new UpdateKeywordResult(confSecurityResponse.KeywordChanged
-														   ? UpdateKeywordResult.KeywordStatus.Changed
-														   : UpdateKeywordResult.KeywordStatus.Error,
+														   ? UpdateKeywordResult.KeywordStatus.KeywordChanged
+														   : UpdateKeywordResult.KeywordStatus.UpdateFailed,
 													   confSecurityResponse.Response);
 					}
 
-					OnTimeout(TimeoutReason.Initialization);
+					OnTimeout(TimeoutReason.Unknow);
 					throw new PortOperationException(PortTaskResult.Timeout);
 				}
 				catch (PortOperationException)
@@ -691,12 +691,12 @@ namespace FM36XXConfigurator.Protocol
 					{
 						OnSecurityOff(confSecurityResponse.SecurityOff, confSecurityResponse.Response);
 						return new UpdateKeywordResult(confSecurityResponse.SecurityOff
-														   ? UpdateKeywordResult.KeywordStatus.Removed
-														   : UpdateKeywordResult.KeywordStatus.Error,
+														   ? UpdateKeywordResult.KeywordStatus.KeywordRemoved
+														   : UpdateKeywordResult.KeywordStatus.UpdateFailed,
 													   confSecurityResponse.Response);
 					}
 
-					OnTimeout(TimeoutReason.Initialization);
+					OnTimeout(TimeoutReason.Unknow);
 					throw new PortOperationException(PortTaskResult.Timeout);
 				}
 				catch (PortOperationException)
@@ -746,7 +746,7 @@ namespace FM36XXConfigurator.Protocol
 							OnLoginFailed(connectResponse.LoginCounter);
 					}
 					else
-						OnTimeout(TimeoutReason.Login);
+						OnTimeout(TimeoutReason.LoginFailed);
 				}
 				catch (Exception e)
 				{
@@ -799,21 +799,21 @@ namespace FM36XXConfigurator.Protocol
 						OnVersionReceived(connectResponse.FirmwareVersion);
 					}
 					else
-						OnTimeout(TimeoutReason.Initialization);
+						OnTimeout(TimeoutReason.Unknow);
 
 					var infoResponse = SendRequestPacket(new InfoRequest(), GpsSerialPortConstants.WaitConnectTimeout);
 					if (infoResponse.IsValid)
 					{
 						OnInfoReceived(infoResponse.VersionWithRevision);
 					}
-					else OnTimeout(TimeoutReason.Initialization);
+					else OnTimeout(TimeoutReason.Unknow);
 
 				    var hwResponse = SendRequestPacket(new GetHardwareRequest(), GpsSerialPortConstants.WaitHardwareVersionTimeout);
 				    if (hwResponse.IsValid)
 				    {
 				        OnHardwareVersionReceived(hwResponse.HardwareVersion);
 				    }
-                    else OnTimeout(TimeoutReason.Initialization);
+                    else OnTimeout(TimeoutReason.Unknow);
 				}
 				catch (Exception e)
 				{
@@ -907,7 +907,7 @@ namespace FM36XXConfigurator.Protocol
 					if (!resetUptimeResponse.IsValid)
 					{
 						Debug("***** RESET FAILED REASON .uptime failed *****");
-						OnResetDevice("RESET FAILED", PortName, SecurityState.Error, true, 0);
+						OnResetDevice("RESET FAILED", PortName, SecurityState.Unknow, true, 0);
 						return;
 					}
 					else Debug("Device uptime: {0}s", resetUptimeResponse.Response);
@@ -942,7 +942,7 @@ namespace FM36XXConfigurator.Protocol
 					else
 					{
 						Debug("***** RESET FAILED REASON UNKNOW *****");
-						OnResetDevice("RESET FAILED", PortName, SecurityState.Error, true, 0);
+						OnResetDevice("RESET FAILED", PortName, SecurityState.Unknow, true, 0);
 					}
 				}
 				catch (Exception e)
@@ -1006,7 +1006,7 @@ namespace FM36XXConfigurator.Protocol
 					var getIbuttons = Enumerable
 						.Range(1, 25)
 						.Select(i => new ReadCommand<IRequestPacket, IProfileResponse>(new GetIButtonsRequest(i),
-							new ProfileResponseFactory<IProfileResponse>().GetProfileResponses(i)))
+							new ProfileResponseFactory<IProfileResponse>().GetProfileResponses(new object[] { i })))
 						.ToList();
 
 					foreach (var command in getIbuttons)
@@ -1202,7 +1202,7 @@ namespace FM36XXConfigurator.Protocol
 					else
 					{
 						Debug("***** TIMEOUT *****");
-						OnTimeout(TimeoutReason.Initialization);
+						OnTimeout(TimeoutReason.Unknow);
 						return;
 					}
 
@@ -1436,7 +1436,7 @@ namespace FM36XXConfigurator.Protocol
 			if (response.IsValid)
 				work.OnResponse(response);
 			else
-				OnTimeout(TimeoutReason.Initialization);
+				OnTimeout(TimeoutReason.Unknow);
 
 		}
 

@@ -1,4 +1,5 @@
 using FM36XXConfigurator.Common;
+using Enums = FM36XXConfigurator.Common.Enums;
 
 namespace FM36XXConfigurator.Protocol.FM11EventArgs
 {

@@ -1,5 +1,6 @@
 using System;
 using FM36XXConfigurator.Common;
+using Enums = FM36XXConfigurator.Common.Enums;
 
 namespace FM36XXConfigurator.Protocol.FM11EventArgs
 {

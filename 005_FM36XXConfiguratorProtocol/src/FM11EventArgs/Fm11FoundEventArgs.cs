@@ -19,13 +19,13 @@ namespace FM36XXConfigurator.Protocol.FM11EventArgs
 
         /// <summary>
         /// Defaults for a device that reported nothing: empty IMEI, default firmware version,
-        /// security not supported, no login needed.
+        /// security unknown, no login needed.
         /// </summary>
         public Fm11FoundEventArgs()
         {
             _imei = string.Empty;
             _fwVersion = default(FirmwareVersion);
-            _securityStatus = SecurityState.NotSupported;
+            _securityStatus = SecurityState.Unknow;
             _loginRequired = false;
             _loginCounter = 0;
         }

@@ -11,9 +11,8 @@ namespace FM36XXConfigurator.Protocol.Requesting
 		{
 			var val1 = (double)x;
 			var val2 = (double)y;
-			// Compares magnitudes only, so 1.0 and -1.0 count as equal; a difference of 0.000002
-			// passes.
-			var diff = Math.Abs(Math.Abs(val1) - Math.Abs(val2));
+			// A difference of 0.000002 passes.
+			var diff = Math.Abs(val1 - val2);
 
 			return(diff < Tolerance);
 		}

@@ -12,7 +12,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			: base("P:SOperator:")
 		{
 			// Three tables go out in this order: home operator, operator list, then time step.
-			_requestDataTables = new[] { profile.HomeOperator, profile.OperatorsList, profile.OperatorTimeStep };
+			_requestDataTables = new DataTable[] { profile.HomeOperator, profile.OperatorsList, profile.OperatorTimeStep };
 		}
 
 		protected override DataTable[] RequestDataTables
