@@ -120,6 +120,7 @@ namespace Jalterex.MapControl.MapControl
 
         private void  _map_OnMapLoaded(object sender, EventArgs e)
         {
+            labelLoading.Visible = false;
             if (!(OnMapLoaded is null))
             {
                 OnMapLoaded(this, new EventArgs());
