@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using FM36XXConfigurator.Common;
 using FM36XXConfigurator.Common.Enums;
 using FM36XXConfigurator.Common.Extensions;
-using FM36XXConfigurator.Configuration.Converters;
 using FM36XXConfigurator.Configuration.Extensions;
 
 namespace FM36XXConfigurator.Configuration.DataAcquisitionControls
