@@ -24,13 +24,14 @@ namespace FM36XXConfigurator.Configuration.DataAcquisitionControls
 
         protected override void SetDataBindings()
         {
-            // Each source shows the table filtered to one mode, so the controls bind to that row.
-            RegisterBindingSource("StopMode", x => x.sModes).Filter = "ModeId = " + _stopModeId;
+            // Both sources list the whole table; each stands on its own mode's row. (A filter would
+            // be shared: it goes to the table's DefaultView.)
+            RegisterBindingSource("StopMode", x => x.sModes).Position = IndexOfMode(_stopModeId);
             SetDataBindings(vechicleStopUserControl.minPeriodNumericUpDown, x => x.Value, x => x.sModes, x => x.MinPeriod, "StopMode");
             SetDataBindings(vechicleStopUserControl.minSavedRecordsNumericUpDown, x => x.Value, x => x.sModes, x => x.MinSavedRecords, "StopMode");
             SetDataBindings(vechicleStopUserControl.sendPeriodNumericUpDown, x => x.Value, x => x.sModes, x => x.SendPeriod, "StopMode");
 
-            RegisterBindingSource("MovingMode", x => x.sModes).Filter = "ModeId = " + _movingModeId;
+            RegisterBindingSource("MovingMode", x => x.sModes).Position = IndexOfMode(_movingModeId);
             SetDataBindings(vechicleMovUserControl.minPeriodNumericUpDown, x => x.Value, x => x.sModes, x => x.MinPeriod, "MovingMode");
             SetDataBindings(vechicleMovUserControl.minDistanceNumericUpDown, x => x.Value, x => x.sModes, x => x.MinDistance, "MovingMode");
             SetDataBindings(vechicleMovUserControl.minAngleNumericUpDown, x => x.Value, x => x.sModes, x => x.MinAngle, "MovingMode");
@@ -38,6 +39,11 @@ namespace FM36XXConfigurator.Configuration.DataAcquisitionControls
             SetDataBindings(vechicleMovUserControl.minSpeedSourceComboBox, x => x.SelectedValue, x => x.sModes, x => x.MinSpeedSource, "MovingMode");
             SetDataBindings(vechicleMovUserControl.minSavedRecordsNumericUpDown, x => x.Value, x => x.sModes, x => x.MinSavedRecords, "MovingMode");
             SetDataBindings(vechicleMovUserControl.sendPeriodNumericUpDown, x => x.Value, x => x.sModes, x => x.SendPeriod, "MovingMode");
+        }
+
+        private int IndexOfMode(ushort modeId)
+        {
+            return Profile.sModes.Rows.IndexOf(Profile.sModes.FindByModeIdProfileId(modeId, Profile.CurrentProfileId));
         }
 
         private void EditWeekTime(ushort modeId, string title)

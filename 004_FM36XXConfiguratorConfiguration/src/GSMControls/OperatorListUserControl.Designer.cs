@@ -106,7 +106,7 @@ namespace FM36XXConfigurator.Configuration.GSMControls
             this.operatorsNumberedDataGridView.Location = new System.Drawing.Point(220, 76);
             this.operatorsNumberedDataGridView.MultiSelect = false;
             this.operatorsNumberedDataGridView.Name = "operatorsNumberedDataGridView";
-            this.operatorsNumberedDataGridView.Size = new System.Drawing.Size(200, 440);
+            this.operatorsNumberedDataGridView.Size = new System.Drawing.Size(200, 420);
             this.operatorsNumberedDataGridView.TabIndex = 5;
             // 
             // Code
