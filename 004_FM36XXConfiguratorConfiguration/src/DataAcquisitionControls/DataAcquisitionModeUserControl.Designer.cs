@@ -50,12 +50,12 @@ namespace FM36XXConfigurator.Configuration.DataAcquisitionControls
             // 
             this.vechicleStopUserControl.Location = new System.Drawing.Point(6, 19);
             this.vechicleStopUserControl.Name = "vechicleStopUserControl";
-            this.vechicleStopUserControl.Size = new System.Drawing.Size(680, 190);
+            this.vechicleStopUserControl.Size = new System.Drawing.Size(680, 105);
             this.vechicleStopUserControl.TabIndex = 0;
             // 
             // onStopWeekTimeButton
             // 
-            this.onStopWeekTimeButton.Location = new System.Drawing.Point(6, 215);
+            this.onStopWeekTimeButton.Location = new System.Drawing.Point(6, 127);
             this.onStopWeekTimeButton.Name = "onStopWeekTimeButton";
             this.onStopWeekTimeButton.Size = new System.Drawing.Size(150, 23);
             this.onStopWeekTimeButton.TabIndex = 1;
@@ -65,14 +65,14 @@ namespace FM36XXConfigurator.Configuration.DataAcquisitionControls
             // 
             // vechicleMovUserControl
             // 
-            this.vechicleMovUserControl.Location = new System.Drawing.Point(6, 250);
+            this.vechicleMovUserControl.Location = new System.Drawing.Point(6, 157);
             this.vechicleMovUserControl.Name = "vechicleMovUserControl";
-            this.vechicleMovUserControl.Size = new System.Drawing.Size(680, 250);
+            this.vechicleMovUserControl.Size = new System.Drawing.Size(680, 205);
             this.vechicleMovUserControl.TabIndex = 2;
             // 
             // onMovingWeekTimeButton
             // 
-            this.onMovingWeekTimeButton.Location = new System.Drawing.Point(6, 506);
+            this.onMovingWeekTimeButton.Location = new System.Drawing.Point(6, 365);
             this.onMovingWeekTimeButton.Name = "onMovingWeekTimeButton";
             this.onMovingWeekTimeButton.Size = new System.Drawing.Size(150, 23);
             this.onMovingWeekTimeButton.TabIndex = 3;
