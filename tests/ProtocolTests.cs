@@ -47,7 +47,7 @@ namespace FM36XXConfigurator.Tests
 				"S:GNSS:2",
 				"S:SleepTmo:15"
 			};
-			lines.AddRange(Enumerable.Range(1, 25).Select(n => string.Format("S:ibuttons{0}:", n)
+			lines.AddRange(Enumerable.Range(1, 25).Select(n => string.Format("P:get_ibuttons{0}:", n)
 				+ string.Concat(Enumerable.Range(0, 20).Select(k => (n * 100 + k).ToString("X16") + ","))));
 			lines.AddRange(Enumerable.Range(0, 180).Select(i => string.Format("S:SMS_Event:{0},{1},{2},Event {0}, text", i, i % 2, i % 10)));
 			return lines;
@@ -101,7 +101,8 @@ namespace FM36XXConfigurator.Tests
 
 			var written = new SetProfileDataInvoker(profile).Packets.Select(x => x.Request).ToList();
 			Assert.All(written, x => Assert.EndsWith("\n", x));
-			Assert.Equal(lines.OrderBy(x => x), written.Select(x => x.TrimEnd('\n')).OrderBy(x => x));
+			var payloads = lines.Select(x => x.Replace("P:get_ibuttons", "S:ibuttons"));
+			Assert.Equal(payloads.OrderBy(x => x), written.Select(x => x.TrimEnd('\n')).OrderBy(x => x));
 		}
 
 		[Fact]

@@ -5,8 +5,8 @@ using FM36XXConfigurator.Common;
 namespace FM36XXConfigurator.Protocol.Parsing
 {
     /// <summary>
-    /// One instance per line of identification keys. The device answers P:get_ibuttons&lt;n&gt; in
-    /// the form the line is written: "S:ibuttons&lt;n&gt;:" and 20 keys of 16 hex digits, each
+    /// One instance per line of identification keys. The device answers P:get_ibuttons&lt;n&gt; with
+    /// "P:get_ibuttons&lt;n&gt;:" and the 20 keys of the line as written, 16 hex digits each, each
     /// followed by a comma.
     /// </summary>
     internal class ProfileResponseIButtonList : FillProfileBase, IProfileResponse
@@ -18,7 +18,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public ProfileResponseIButtonList(int lineNum)
         {
             _lineNum = lineNum;
-            _iButtonsRegex = new Regex(@"S:ibuttons" + lineNum + @":(?<iButtons>([0-9A-Fa-f]{16},){20})\s*" + NumberLineSeparator,
+            _iButtonsRegex = new Regex(@"P:get_ibuttons" + lineNum + @":(?<iButtons>([0-9A-Fa-f]{16},){20})\s*" + NumberLineSeparator,
                                        RegexOptions.Compiled | RegexOptions.CultureInvariant);
         }
 
@@ -42,7 +42,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             get
             {
-                return string.Format("S:ibuttons{0}:{1}{2}", _lineNum,
+                return string.Format("P:get_ibuttons{0}:{1}{2}", _lineNum,
                     string.Concat(Enumerable.Repeat("0000000000000000,", IButtonsPerLine)), NumberLineSeparator);
             }
         }

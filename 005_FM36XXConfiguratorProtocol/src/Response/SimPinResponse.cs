@@ -1,15 +1,18 @@
 using System;
+using System.ComponentModel;
+using System.Linq;
 using System.Text.RegularExpressions;
 using FM36XXConfigurator.Common.Enums;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Reply to the SIM PIN status request: ":simpin_stt:" and one digit, the PinState value.
+    /// Reply to the SIM PIN status request: the state's text after "[SIMPIN]-&gt;", such as
+    /// "PIN required" or "Accepted".
     /// </summary>
     internal class SimPinResponse : ResponsePacketBase
     {
-        private static readonly Regex SimPinRegex = new Regex(@":simpin_stt:(?<pinState>\d)" + Globalization.ResponseEnding,
+        private static readonly Regex SimPinRegex = new Regex(@"\[SIMPIN\]->(?<simPinState>.+)" + Globalization.ResponseEnding,
                                                               RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
@@ -19,18 +22,19 @@ namespace FM36XXConfigurator.Protocol.Response
 
         public override string Response
         {
-            get { return PinState.ToString(); }
+            get { return ResponseMatch.Groups["simPinState"].Value; }
         }
 
         /// <summary>
-        /// A digit that names no state gives Unknown.
+        /// The state whose description is the text; any other text gives Unknown.
         /// </summary>
         public PinState PinState
         {
             get
             {
-                var pinState = (PinState)int.Parse(ResponseMatch.Groups["pinState"].Value);
-                return Enum.IsDefined(typeof(PinState), pinState) ? pinState : PinState.Unknown;
+                var field = typeof(PinState).GetFields().FirstOrDefault(x => x.GetCustomAttributes(typeof(DescriptionAttribute), false)
+                    .Any(a => string.Equals(((DescriptionAttribute)a).Description, Response, StringComparison.OrdinalIgnoreCase)));
+                return field == null ? PinState.Unknown : (PinState)field.GetValue(null);
             }
         }
     }
