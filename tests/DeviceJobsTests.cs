@@ -45,13 +45,16 @@ namespace FM36XXConfigurator.Tests
 	}
 
 	/// <summary>
-	/// The main window, run on a thread of its own as Program.Main runs it.
+	/// The main window, run on a thread of its own as Program.Main runs it; one for the whole run, since the
+	/// settings pages are created once for the program.
 	/// </summary>
-	public sealed class MainWindow : IDisposable
+	public sealed class MainWindow
 	{
+		public static readonly MainWindow Instance = new MainWindow();
+
 		public readonly MainForm Form;
 
-		public MainWindow()
+		private MainWindow()
 		{
 			MainForm form = null;
 			var created = new ManualResetEvent(false);
@@ -120,26 +123,63 @@ namespace FM36XXConfigurator.Tests
 			return parent.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
 		}
 
-		public Device Find(string portName)
+		/// <summary>
+		/// Connects to an unsecured device and waits until the information bar is filled and the port is free.
+		/// </summary>
+		public void Connect(string portName)
 		{
-			Ui(() => Form.SearchDevices());
-			WaitForStatus(Properties.Resources.SearchEnded, 60);
-			return Ui(() => Application.OpenForms.OfType<DeviceSelectionForm>().Single().Devices.Single(x => x.PortName == portName));
+			Device found = Find(portName);
+			Ui(() => Form.ConnectDevice(found));
+			var bar = Ui(() => Controls(Form).OfType<ProfileInfoPanelUserControl>().Single());
+			var watch = Stopwatch.StartNew();
+			while ((Ui(() => bar.HardwareVersion) == string.Empty || Protocol.GpsSerialPort.Instance.IsBusy) && watch.Elapsed.TotalSeconds < 30)
+				Thread.Sleep(100);
 		}
 
-		public void Dispose()
+		/// <summary>
+		/// Opens the settings page of type T from the navigation tree.
+		/// </summary>
+		public T Show<T>() where T : Control
 		{
-			Ui(() => Form.Disconnect());
+			return Ui(() =>
+			{
+				Form.ShowAdvanced();
+				var tree = Controls(Form).OfType<TreeView>().Single();
+				tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(x => new[] { x }.Concat(x.Nodes.Cast<TreeNode>()))
+					.Single(x => ((Configuration.ConfigControlDescription)x.Tag).ControlType == typeof(T));
+				return Configuration.ConfigControlManager.Instance.GetControl<T>();
+			});
+		}
+
+		public System.Collections.Generic.List<Device> LastFound { get; private set; }
+
+		/// <summary>
+		/// Searches (once the port is free: the port drops a call made while it is busy) and picks the device on the port.
+		/// </summary>
+		public Device Find(string portName)
+		{
+			var watch = Stopwatch.StartNew();
+			while (Protocol.GpsSerialPort.Instance.IsBusy && watch.Elapsed.TotalSeconds < 60)
+				Thread.Sleep(100);
+			Ui(() => Form.SearchDevices());
+			WaitForStatus(Properties.Resources.SearchEnded, 60);
+			return Ui(() =>
+			{
+				var selection = Application.OpenForms.OfType<DeviceSelectionForm>().Single();
+				selection.Close();
+				LastFound = selection.Devices;
+				return selection.Devices.Single(x => x.PortName == portName);
+			});
 		}
 	}
 
 	public class DeviceJobsTests : IDisposable
 	{
-		private readonly MainWindow _window = new MainWindow();
+		private readonly MainWindow _window = MainWindow.Instance;
 
 		public void Dispose()
 		{
-			_window.Dispose();
+			_window.Ui(() => _window.Form.Disconnect());
 		}
 
 		[Fact]
@@ -150,7 +190,8 @@ namespace FM36XXConfigurator.Tests
 				Device found = _window.Find(device.PortName);
 				Assert.Equal(SecurityState.Unsecured, found.Security.State);
 				Assert.Equal("01.02.03", found.FirmwareVersion.ToString());
-				Assert.DoesNotContain(_window.Ui(() => Application.OpenForms.OfType<DeviceSelectionForm>().Single().Devices), x => x.PortName == "/dev/ttyS0");
+				Assert.Contains("/dev/ttyS0", Jalterex.IO.SerialPort.Utilities.GetPortNamesSortedByNumber());
+				Assert.DoesNotContain(_window.LastFound, x => x.PortName == "/dev/ttyS0");
 			}
 		}
 
@@ -159,12 +200,8 @@ namespace FM36XXConfigurator.Tests
 		{
 			using (var device = new StandIn(22, "--imei 356307042441022"))
 			{
-				Device found = _window.Find(device.PortName);
-				_window.Ui(() => _window.Form.ConnectDevice(found));
+				_window.Connect(device.PortName);
 				var bar = _window.Ui(() => MainWindow.Controls(_window.Form).OfType<ProfileInfoPanelUserControl>().Single());
-				var watch = Stopwatch.StartNew();
-				while (_window.Ui(() => bar.HardwareVersion) == string.Empty && watch.Elapsed.TotalSeconds < 30)
-					Thread.Sleep(100);
 				Assert.Equal("356307042441022", _window.Ui(() => bar.Imei));
 				Assert.Equal("01.02.03.Rev:45", _window.Ui(() => bar.VersionWithRevision));
 				Assert.Equal("FM36_A2:B0:C1", _window.Ui(() => bar.HardwareVersion));
@@ -222,12 +259,15 @@ namespace FM36XXConfigurator.Tests
 		{
 			using (var device = new StandIn(25))
 			{
-				_window.Ui(() => _window.Form.ConnectDevice(_window.Find(device.PortName)));
+				_window.Connect(device.PortName);
 				_window.Ui(() => _window.Form.AddKeyword("abcd", "abcd"));
 				_window.WaitForStatus(Properties.Resources.NewKeywordCaption);
+				Assert.Equal("abcd", SecurityService.Instance.CurrentlyConnectedDeviceKeyword);
 				_window.Ui(() => _window.Form.ChangeKeyword("abcd", "efgh", "efgh"));
-				_window.WaitForStatus(Properties.Resources.NewKeywordCaption);
-				Assert.Equal("efgh", SecurityService.Instance.CurrentlyConnectedDeviceKeyword);
+				var watch = Stopwatch.StartNew();
+				while (SecurityService.Instance.CurrentlyConnectedDeviceKeyword != "efgh" && watch.Elapsed.TotalSeconds < 30)
+					Thread.Sleep(100);
+				Assert.Equal(Properties.Resources.NewKeywordCaption, _window.Ui(() => _window.Form.Status));
 				_window.Ui(() => _window.Form.RemoveKeyword());
 				_window.WaitForStatus(Properties.Resources.RemoveKeywordCaption);
 				Assert.Equal(SecurityState.Unsecured, _window.Find(device.PortName).Security.State);
@@ -260,7 +300,7 @@ namespace FM36XXConfigurator.Tests
 		{
 			using (var device = new StandIn(26))
 			{
-				_window.Ui(() => _window.Form.ConnectDevice(_window.Find(device.PortName)));
+				_window.Connect(device.PortName);
 				_window.Ui(() => _window.Form.ReadProfile());
 				_window.WaitForStatus(Properties.Resources.ProfileReceived, 60);
 				Assert.Equal("internet", ProfileProvider.Instance.Profile.GPRS[0].Apn);
@@ -300,7 +340,7 @@ namespace FM36XXConfigurator.Tests
 		{
 			using (var device = new StandIn(27))
 			{
-				_window.Ui(() => _window.Form.ConnectDevice(_window.Find(device.PortName)));
+				_window.Connect(device.PortName);
 				_window.Ui(() => _window.Form.ResetDevice());
 				_window.WaitForStatus(string.Format(Properties.Resources.ResetDone_Format, device.PortName), 60);
 			}
@@ -312,7 +352,7 @@ namespace FM36XXConfigurator.Tests
 			using (var device = new StandIn(28))
 			{
 				string path = Path.GetTempFileName();
-				_window.Ui(() => _window.Form.ConnectDevice(_window.Find(device.PortName)));
+				_window.Connect(device.PortName);
 				_window.Ui(() => _window.Form.DownloadRecords(path));
 				_window.WaitForStatus(Properties.Resources.Finish, 60);
 				Assert.Equal(File.ReadAllBytes(Path.Combine(StandIn.Directory, "records.bin")), File.ReadAllBytes(path));
@@ -332,7 +372,7 @@ namespace FM36XXConfigurator.Tests
 		{
 			using (var device = new StandIn(29))
 			{
-				_window.Ui(() => _window.Form.ConnectDevice(_window.Find(device.PortName)));
+				_window.Connect(device.PortName);
 				_window.Ui(() => _window.Form.SaveOdometer(12345));
 				_window.WaitForStatus(Properties.Resources.Odometer + ": " + Properties.Resources.Success);
 
@@ -348,14 +388,19 @@ namespace FM36XXConfigurator.Tests
 		{
 			using (var device = new StandIn(30))
 			{
-				_window.Ui(() => _window.Form.ConnectDevice(_window.Find(device.PortName)));
+				_window.Connect(device.PortName);
 				_window.Ui(() => _window.Form.LoadDefaultProfile());
-				_window.Ui(() => ProfileProvider.Instance.Profile.IgnitionOnCounter[0].IgnCounterValue = 3600);
-				var scenarios = _window.Ui(() => Configuration.ConfigControlManager.Instance.GetControl<Configuration.FeaturesControls.ScenarioUserControl>());
-				_window.Ui(() => MainWindow.Controls(scenarios).OfType<Button>().Single(x => x.Name == "setCounterButton").PerformClick());
+				var scenarios = _window.Show<Configuration.FeaturesControls.ScenarioUserControl>();
+				_window.Ui(() =>
+				{
+					MainWindow.Controls(scenarios).OfType<ComboBox>().Single(x => x.Name == "IgnOnCntcomboBox1").SelectedValue = (byte)1;
+					MainWindow.Controls(scenarios).OfType<NumericUpDown>().Single(x => x.Name == "IgnCounterValueNumericUpDown").Value = 3600;
+					MainWindow.Controls(scenarios).OfType<Button>().Single(x => x.Name == "setCounterButton").PerformClick();
+				});
 				_window.WaitForStatus(Properties.Resources.IgnOnCounter + ": " + Properties.Resources.Success);
+				Assert.Equal(3600UL, ProfileProvider.Instance.Profile.IgnitionOnCounter[0].IgnCounterValue);
 
-				var lvCan = _window.Ui(() => Configuration.ConfigControlManager.Instance.GetControl<Configuration.LvCanUserControlShell>());
+				var lvCan = _window.Show<Configuration.LvCanUserControlShell>();
 				_window.Ui(() => MainWindow.Controls(lvCan).OfType<Button>().Single(x => x.Name == "readButton").PerformClick());
 				var watch = Stopwatch.StartNew();
 				while (_window.Ui(() => ProfileProvider.Instance.Profile.LvCanData.Count) == 0 && watch.Elapsed.TotalSeconds < 30)

@@ -31,6 +31,7 @@ namespace FM36XXConfigurator
         private Device _device;
         private FileStream _recordsFile;
         private int _recordsBlocks;
+        private Action _whenFree;
 
         public MainForm()
         {
@@ -44,6 +45,7 @@ namespace FM36XXConfigurator
             contentPanel.Controls.Add(_simpleCfgControl);
             FillNavigationTree();
 
+            _port.IsBusyChanged += () => Ui(OnIsBusyChanged);
             _port.DeviceFound += (s, e) => Ui(() => _deviceSelectionForm.AddDevice(e.Device));
             _port.DeviceSearchEnded += (s, e) => Ui(OnSearchEnded);
             _port.ImeiReceived += (s, e) => Ui(() => profileInfoPanel.Imei = e.Imei);
@@ -83,6 +85,27 @@ namespace FM36XXConfigurator
         {
             if (IsHandleCreated && !IsDisposed)
                 BeginInvoke(action);
+        }
+
+        /// <summary>
+        /// The port drops a call made while another operation holds it, and reports results before
+        /// it lets go: a job started from a result waits until the port is free.
+        /// </summary>
+        private void WhenFree(Action action)
+        {
+            if (_port.IsBusy)
+                _whenFree = action;
+            else
+                action();
+        }
+
+        private void OnIsBusyChanged()
+        {
+            if (_port.IsBusy || _whenFree == null)
+                return;
+            var action = _whenFree;
+            _whenFree = null;
+            action();
         }
 
         private void SetStatus(string text)
@@ -222,7 +245,7 @@ namespace FM36XXConfigurator
         {
             SecurityService.Instance.CurrentlyConnectedDeviceKeyword = keyword;
             SetStatus(Resources.Success);
-            _port.GetCfgConnect();
+            WhenFree(_port.GetCfgConnect);
         }
 
         private void OnLoginFailed(byte attemptsLeft)
@@ -246,7 +269,7 @@ namespace FM36XXConfigurator
         public void Unlock(string key)
         {
             SetStatus(Resources.Unlocking);
-            _port.Unlock(key);
+            WhenFree(() => _port.Unlock(key));
         }
 
         public void Disconnect()
@@ -340,7 +363,7 @@ namespace FM36XXConfigurator
                 return;
             }
             SetStatus(Resources.ReadingProfileForVerification);
-            _port.ReadProfile(true);
+            WhenFree(() => _port.ReadProfile(true));
         }
 
         private void OnProfileForVerificationReceived(ProfileReceivedEventArgs e)

@@ -1054,7 +1054,11 @@ namespace FM36XXConfigurator.Protocol
 					if (builder.ContainsInvalidFillers)
 					{
 						var failedProfile = builder.BuildProfile(true);
-						OnProfileReceived(new ProfileReceivedEventArgs(ProfileReceivedResult.Failed, failedProfile));
+						var failed = new ProfileReceivedEventArgs(ProfileReceivedResult.Failed, failedProfile);
+						if (verify)
+							OnProfileForVerificationReceived(failed);
+						else
+							OnProfileReceived(failed);
 						return;
 					}
 

@@ -70,7 +70,9 @@ namespace FM36XXConfigurator.Common.Enums
         [Description("On exit")]
         OnExit,
         [Description("On both")]
-        OnBoth
+        OnBoth,
+        [Description("No event")]
+        NoEvent
     }
 
     public enum GeofencingZones : byte
