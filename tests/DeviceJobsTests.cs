@@ -46,19 +46,19 @@ namespace FM36XXConfigurator.Tests
 
 	/// <summary>
 	/// The main window, run on a thread of its own as Program.Main runs it; one for the whole run, since the
-	/// settings pages are created once for the program.
+	/// settings pages are created once for the program, and closed at its end.
 	/// </summary>
-	public sealed class MainWindow
+	public sealed class MainWindow : IDisposable
 	{
-		public static readonly MainWindow Instance = new MainWindow();
+		private readonly Thread _thread;
 
 		public readonly MainForm Form;
 
-		private MainWindow()
+		public MainWindow()
 		{
 			MainForm form = null;
 			var created = new ManualResetEvent(false);
-			var thread = new Thread(() =>
+			var thread = _thread = new Thread(() =>
 			{
 				form = new MainForm();
 				form.Load += (s, e) => created.Set();
@@ -69,6 +69,12 @@ namespace FM36XXConfigurator.Tests
 			thread.Start();
 			created.WaitOne(30000);
 			Form = form;
+		}
+
+		public void Dispose()
+		{
+			Ui(() => Form.Close());
+			_thread.Join(10000);
 		}
 
 		public T Ui<T>(Func<T> function)
@@ -173,9 +179,20 @@ namespace FM36XXConfigurator.Tests
 		}
 	}
 
+	[CollectionDefinition("MainWindow")]
+	public class MainWindowCollection : ICollectionFixture<MainWindow>
+	{
+	}
+
+	[Collection("MainWindow")]
 	public class DeviceJobsTests : IDisposable
 	{
-		private readonly MainWindow _window = MainWindow.Instance;
+		private readonly MainWindow _window;
+
+		public DeviceJobsTests(MainWindow window)
+		{
+			_window = window;
+		}
 
 		public void Dispose()
 		{
