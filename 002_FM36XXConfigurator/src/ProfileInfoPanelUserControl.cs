@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using FM36XXConfigurator.Configuration;
 using FM36XXConfigurator.Properties;
@@ -13,6 +14,10 @@ namespace FM36XXConfigurator
         public ProfileInfoPanelUserControl()
         {
             InitializeComponent();
+            // Mono lays out a tool strip text box at its text box's preferred width, which it takes
+            // as 0, whatever size the resources give it.
+            foreach (var textBox in toolStrip.Items.OfType<ToolStripTextBox>())
+                textBox.TextBox.MinimumSize = new Size(120, 0);
 
             // Subscribes to process-wide singletons and never unsubscribes, so the singletons keep
             // each panel alive and keep calling it after it is closed.
