@@ -194,8 +194,14 @@ namespace FM36XXConfigurator.Tests
 			_window = window;
 		}
 
+		/// <summary>
+		/// Lets the port finish what the test started, so that no late result reaches the next test.
+		/// </summary>
 		public void Dispose()
 		{
+			var watch = Stopwatch.StartNew();
+			while (Protocol.GpsSerialPort.Instance.IsBusy && watch.Elapsed.TotalSeconds < 60)
+				Thread.Sleep(100);
 			_window.Ui(() => _window.Form.Disconnect());
 		}
 

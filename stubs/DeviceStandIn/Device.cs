@@ -18,32 +18,32 @@ namespace DeviceStandIn
 		private const string FlashType = "NOR";
 
 		/// <summary>
-		/// The ack names of the profile write lines; where the host has two spellings, both are sent.
+		/// The ack names of the profile write lines.
 		/// </summary>
-		private static readonly Dictionary<string, string[]> ProfileAcks = new Dictionary<string, string[]>
+		private static readonly Dictionary<string, string> ProfileAcks = new Dictionary<string, string>
 		{
-			{ "P:SGprs:", new[] { "SGPRS" } },
-			{ "P:SSms:", new[] { "SSMS" } },
-			{ "P:SSecurnum:", new[] { "SSECURNUM" } },
-			{ "P:SOperator:", new[] { "SOPERATOR" } },
-			{ "P:SRecord:", new[] { "SRECORD" } },
-			{ "P:STrip:", new[] { "STRIP" } },
-			{ "P:SModes:", new[] { "SMODES" } },
-			{ "P:SSMSWTime:", new[] { "P:SSMSWTIME" } },
-			{ "P:SGsm:", new[] { "SGSM" } },
-			{ "P:SSystem:", new[] { "SSYSTEM" } },
-			{ "P:SCrashDetection:", new[] { "SCrashDetection" } },
-			{ "P:SScenHoro:", new[] { "SSCENHORO" } },
-			{ "P:SScenGreen:", new[] { "SScenGreen", "SSCENGREEN" } },
-			{ "P:SScenOvspd:", new[] { "SScenOvspd", "SSCENOVSPD" } },
-			{ "P:SScenJamm:", new[] { "SScenJamm", "SSCENJAMM" } },
-			{ "P:SScenImmo:", new[] { "SScenImmo", "SSCENIMMO" } },
-			{ "P:SScenIdling:", new[] { "SScenIdling", "SSCENIDLING" } },
-			{ "P:SScenIbtDetect:", new[] { "SScenIbtDetect", "SSCENIBTNDETECT" } },
-			{ "P:LVCAN:", new[] { "SLVCAN", "LVCAN" } },
-			{ "P:SGeofence:", new[] { "SGEOFENCE" } },
-			{ "P:SAutogeofence:", new[] { "SAUTOGEOFENCE" } },
-			{ "P:IO:", new[] { "IO" } },
+			{ "P:SGprs:", "SGPRS" },
+			{ "P:SSms:", "SSMS" },
+			{ "P:SSecurnum:", "SSECURNUM" },
+			{ "P:SOperator:", "SOPERATOR" },
+			{ "P:SRecord:", "SRECORD" },
+			{ "P:STrip:", "STRIP" },
+			{ "P:SModes:", "SMODES" },
+			{ "P:SSMSWTime:", "P:SSMSWTIME" },
+			{ "P:SGsm:", "SGSM" },
+			{ "P:SSystem:", "SSYSTEM" },
+			{ "P:SCrashDetection:", "SCrashDetection" },
+			{ "P:SScenHoro:", "SSCENHORO" },
+			{ "P:SScenGreen:", "SSCENGREEN" },
+			{ "P:SScenOvspd:", "SSCENOVSPD" },
+			{ "P:SScenJamm:", "SSCENJAMM" },
+			{ "P:SScenImmo:", "SSCENIMMO" },
+			{ "P:SScenIdling:", "SSCENIDLING" },
+			{ "P:SScenIbtDetect:", "SScenIbtDetect" },
+			{ "P:LVCAN:", "LVCAN" },
+			{ "P:SGeofence:", "SGEOFENCE" },
+			{ "P:SAutogeofence:", "SAUTOGEOFENCE" },
+			{ "P:IO:", "IO" },
 		};
 
 		private static readonly string[] GlobalNames = { "DismissTS", "SMS_EventNumbers", "GNSS", "SleepTmo" };
@@ -288,17 +288,17 @@ namespace DeviceStandIn
 		{
 			var key = KeyOf(line);
 			var name = key.Substring(2).TrimEnd(':', ',');
-			string[] acks;
+			string ack;
 			int n;
-			if (ProfileAcks.TryGetValue(key, out acks))
+			if (ProfileAcks.TryGetValue(key, out ack))
 			{
 				_pending[key] = line;
-				return Text(acks.Select(a => "[PARAM.PARSER]->" + a + " processed").ToArray());
+				return Text("[PARAM.PARSER]->" + ack + " processed");
 			}
 			if (name.StartsWith("ibuttons") && int.TryParse(name.Substring(8), out n) && n >= 1 && n <= 25)
 			{
 				_pending[key] = line;
-				return Text("[GLOBALS]->" + name + " Configured", "[PARAM.PARSER]->SScenIbtList processed");
+				return Text("[GLOBALS]->" + name + " Configured");
 			}
 			if (GlobalNames.Contains(name) || name.StartsWith("SMS_Event:") && int.TryParse(name.Substring(10), out n) && n >= 0 && n < 180)
 			{
