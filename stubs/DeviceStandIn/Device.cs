@@ -1,3 +1,4 @@
+// Part of the stand-in for the FM36XX device, which cannot be had (see Program.cs): the device state and its replies.
 using System;
 using System.Collections.Generic;
 using System.Linq;
