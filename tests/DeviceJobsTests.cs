@@ -157,6 +157,14 @@ namespace FM36XXConfigurator.Tests
 			});
 		}
 
+		/// <summary>
+		/// The page of the navigation tree's selected node.
+		/// </summary>
+		public Type SelectedPage()
+		{
+			return Ui(() => ((Configuration.ConfigControlDescription)Controls(Form).OfType<TreeView>().Single().SelectedNode.Tag).ControlType);
+		}
+
 		public System.Collections.Generic.List<Device> LastFound { get; private set; }
 
 		/// <summary>
@@ -210,6 +218,8 @@ namespace FM36XXConfigurator.Tests
 		{
 			using (var device = new StandIn(21))
 			{
+				_window.Ui(() => _window.Form.SearchDevices());
+				_window.WaitForStatus(Properties.Resources.SearchEnded, 60);
 				Device found = _window.Find(device.PortName);
 				Assert.Equal(SecurityState.Unsecured, found.Security.State);
 				Assert.Equal("01.02.03", found.FirmwareVersion.ToString());
@@ -223,7 +233,9 @@ namespace FM36XXConfigurator.Tests
 		{
 			using (var device = new StandIn(22, "--imei 356307042441022"))
 			{
+				_window.Show<Configuration.SystemUserControl>();
 				_window.Connect(device.PortName);
+				Assert.Equal(typeof(Configuration.SystemUserControl), _window.SelectedPage());
 				var bar = _window.Ui(() => MainWindow.Controls(_window.Form).OfType<ProfileInfoPanelUserControl>().Single());
 				Assert.Equal("356307042441022", _window.Ui(() => bar.Imei));
 				Assert.Equal("01.02.03.Rev:45", _window.Ui(() => bar.VersionWithRevision));
@@ -422,6 +434,8 @@ namespace FM36XXConfigurator.Tests
 				});
 				_window.WaitForStatus(Properties.Resources.IgnOnCounter + ": " + Properties.Resources.Success);
 				Assert.Equal(3600UL, ProfileProvider.Instance.Profile.IgnitionOnCounter[0].IgnCounterValue);
+				_window.Ui(() => _window.Form.SwitchNavigationControlToIButton());
+				Assert.Equal(typeof(Configuration.FeaturesControls.ScenarioUserControl), _window.SelectedPage());
 
 				var lvCan = _window.Show<Configuration.LvCanUserControlShell>();
 				_window.Ui(() => MainWindow.Controls(lvCan).OfType<Button>().Single(x => x.Name == "readButton").PerformClick());

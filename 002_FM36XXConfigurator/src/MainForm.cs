@@ -117,6 +117,7 @@ namespace FM36XXConfigurator
 
         private void FillNavigationTree()
         {
+            var shown = navigationTreeView.SelectedNode;
             navigationTreeView.Nodes.Clear();
             var descriptions = ConfigControlManager.GetControls(HardwareRevision.Instance).ToList();
             foreach (var description in descriptions.Where(x => x.Parent == null))
@@ -129,6 +130,15 @@ namespace FM36XXConfigurator
                 }
             }
             navigationTreeView.ExpandAll();
+            if (shown != null)
+                navigationTreeView.SelectedNode = FindNode(((ConfigControlDescription)shown.Tag).ControlType) ?? navigationTreeView.Nodes[0];
+        }
+
+        private TreeNode FindNode(Type controlType)
+        {
+            return navigationTreeView.Nodes.Cast<TreeNode>()
+                .SelectMany(x => new[] { x }.Concat(x.Nodes.Cast<TreeNode>()))
+                .FirstOrDefault(x => ((ConfigControlDescription)x.Tag).ControlType == controlType);
         }
 
         public void ShowAdvanced()
@@ -145,9 +155,9 @@ namespace FM36XXConfigurator
         public void SwitchNavigationControlToIButton()
         {
             ShowAdvanced();
-            navigationTreeView.SelectedNode = navigationTreeView.Nodes.Cast<TreeNode>()
-                .SelectMany(x => new[] { x }.Concat(x.Nodes.Cast<TreeNode>()))
-                .FirstOrDefault(x => ((ConfigControlDescription)x.Tag).ControlType == typeof(IButtonListUserControl));
+            var node = FindNode(typeof(IButtonListUserControl));
+            if (node != null)
+                navigationTreeView.SelectedNode = node;
         }
 
         private void navigationTreeView_AfterSelect(object sender, TreeViewEventArgs e)
@@ -175,6 +185,8 @@ namespace FM36XXConfigurator
         {
             SetStatus(Resources.SearchingForDevice);
             _port.Close();
+            if (_deviceSelectionForm != null)
+                _deviceSelectionForm.Close();
             _deviceSelectionForm = new DeviceSelectionForm();
             _deviceSelectionForm.ConnectDevice += (s, e) =>
             {

@@ -17,7 +17,7 @@ namespace FM36XXConfigurator
             // Mono lays out a tool strip text box at its text box's preferred width, which it takes
             // as 0, whatever size the resources give it.
             foreach (var textBox in toolStrip.Items.OfType<ToolStripTextBox>())
-                textBox.TextBox.MinimumSize = new Size(130, 0);
+                textBox.TextBox.MinimumSize = new Size(150, 0);
 
             // Subscribes to process-wide singletons and never unsubscribes, so the singletons keep
             // each panel alive and keep calling it after it is closed.
