@@ -204,6 +204,17 @@ namespace FM36XXConfigurator.Tests
 		}
 
 		[Fact]
+		public void ScenarioNumberBoxTakesATextItsColumnCannotHold()
+		{
+			var profile = Load(x => x.Idling[0].TimeToStationary = 7);
+			var scenarios = _window.Show<ScenarioUserControl>();
+			foreach (var text in new[] { "4", "40", "400" })
+				_window.Ui(() => Get<NumericUpDown>(scenarios, "TimeToStationaryNumericUpDown").Text = text);
+
+			Assert.Equal(0, profile.Idling[0].TimeToStationary);
+		}
+
+		[Fact]
 		public void SimplePageWritesEditsBack()
 		{
 			var profile = Load(x => x.GPRS[0].Apn = "simple.apn");

@@ -23,6 +23,7 @@ namespace FM36XXConfigurator.Configuration
 
         private readonly List<ControlDataBinding> _controlsWithDataBinding;
         private readonly Dictionary<string, DataGridView> _dataGridViewsDictionary;
+        private readonly HashSet<NumericUpDown> _numberBoxes = new HashSet<NumericUpDown>();
 
         private IContainer components = null;
 
@@ -96,6 +97,7 @@ namespace FM36XXConfigurator.Configuration
             {
                 ClearDataBindings();
                 SetDataBindings();
+                FollowNumberBoxes(this);
             };
 
             // The profile can be assigned from a non-UI thread. Binding work is marshalled onto
@@ -131,6 +133,57 @@ namespace FM36XXConfigurator.Configuration
             });
             _controlsWithDataBinding.Clear();
             _bindingSourceDictionary.Clear();
+        }
+
+        /// <summary>
+        /// Does for the page's number boxes what WinForms on .NET does itself and Mono does not: a box bound
+        /// without SetDataBindings gets its Parse handler, so a text the column cannot hold does not throw out
+        /// of the box; the Value follows a text the binding sets, so the checks on Value see the loaded values;
+        /// and the typed text becomes the Value, within Minimum and Maximum, when the box is left.
+        /// </summary>
+        private void FollowNumberBoxes(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                FollowNumberBoxes(control);
+                var box = control as NumericUpDown;
+                if (box == null)
+                {
+                    continue;
+                }
+                if (_controlsWithDataBinding.All(x => x.Control != box))
+                {
+                    box.DataBindings.Cast<Binding>().ToList().ForEach(SetBindingHandlers);
+                }
+                if (_numberBoxes.Add(box))
+                {
+                    box.TextChanged += (sender, e) =>
+                    {
+                        if (!box.ContainsFocus)
+                        {
+                            TakeText(box, false);
+                        }
+                    };
+                    box.Leave += (sender, e) => TakeText(box, true);
+                }
+            }
+        }
+
+        private static void TakeText(NumericUpDown box, bool constrain)
+        {
+            decimal value;
+            if (!decimal.TryParse(box.Text, out value))
+            {
+                return;
+            }
+            if (constrain)
+            {
+                value = Math.Max(box.Minimum, Math.Min(box.Maximum, value));
+            }
+            if (value >= box.Minimum && value <= box.Maximum)
+            {
+                box.Value = value;
+            }
         }
 
         protected void OnParseEnded()

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace FM36XXConfigurator.Configuration.ControlsEx
@@ -30,6 +31,32 @@ namespace FM36XXConfigurator.Configuration.ControlsEx
                 }
                 row.HeaderCell.Value = text;
             }
+        }
+
+        /// <summary>
+        /// Shows the bound data row's errors (RowError and the column errors) on the row and its cells, as
+        /// WinForms on .NET does itself; Mono's grid does not read them.
+        /// </summary>
+        protected override void OnRowPrePaint(DataGridViewRowPrePaintEventArgs e)
+        {
+            var row = Rows[e.RowIndex];
+            var errors = row.DataBoundItem as IDataErrorInfo;
+            if (errors != null)
+            {
+                if (row.ErrorText != errors.Error)
+                {
+                    row.ErrorText = errors.Error;
+                }
+                foreach (DataGridViewCell cell in row.Cells)
+                {
+                    string text = cell.OwningColumn.IsDataBound ? errors[cell.OwningColumn.DataPropertyName] : string.Empty;
+                    if (cell.ErrorText != text)
+                    {
+                        cell.ErrorText = text;
+                    }
+                }
+            }
+            base.OnRowPrePaint(e);
         }
     }
 }
