@@ -215,6 +215,20 @@ namespace FM36XXConfigurator.Tests
 		}
 
 		[Fact]
+		public void SystemPageKeepsHighVoltageAtLeastTheLoadedLow()
+		{
+			var profile = Load(x => x.System[0].HighVoltageLevel = 20000);
+			var system = _window.Show<SystemUserControl>();
+			_window.Ui(() =>
+			{
+				Get<NumericUpDown>(system, "highVoltageLevelNumericUpDown").Value = 12000;
+				ConfigControlManager.Instance.CommitData();
+			});
+
+			Assert.Equal(13000U, profile.System[0].HighVoltageLevel);
+		}
+
+		[Fact]
 		public void SimplePageWritesEditsBack()
 		{
 			var profile = Load(x => x.GPRS[0].Apn = "simple.apn");

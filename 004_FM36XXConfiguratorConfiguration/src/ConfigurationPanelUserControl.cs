@@ -96,8 +96,9 @@ namespace FM36XXConfigurator.Configuration
             MethodInvoker action = () =>
             {
                 ClearDataBindings();
+                FollowNumberBoxes(this, false);
                 SetDataBindings();
-                FollowNumberBoxes(this);
+                FollowNumberBoxes(this, true);
             };
 
             // The profile can be assigned from a non-UI thread. Binding work is marshalled onto
@@ -136,26 +137,41 @@ namespace FM36XXConfigurator.Configuration
         }
 
         /// <summary>
-        /// Does for the page's number boxes what WinForms on .NET does itself and Mono does not: a box bound
-        /// without SetDataBindings gets its Parse handler, so a text the column cannot hold does not throw out
-        /// of the box; the Value follows a text the binding sets, so the checks on Value see the loaded values;
-        /// and the typed text becomes the Value, within Minimum and Maximum, when the box is left.
+        /// Does for the page's number boxes what WinForms on .NET does itself and Mono does not. Before the
+        /// bindings are made, the Value follows every text a binding sets, so the checks on Value see the loaded
+        /// values, and the typed text becomes the Value, within Minimum and Maximum, when the box is left. Once
+        /// they are made, a box bound without SetDataBindings gets its Parse handler, so a text the column cannot
+        /// hold does not throw out of the box, and what a box's text was parsed to is not pushed back into the box
+        /// while it is being typed in.
         /// </summary>
-        private void FollowNumberBoxes(Control parent)
+        private void FollowNumberBoxes(Control parent, bool bound)
         {
             foreach (Control control in parent.Controls)
             {
-                FollowNumberBoxes(control);
+                FollowNumberBoxes(control, bound);
                 var box = control as NumericUpDown;
                 if (box == null)
                 {
                     continue;
                 }
-                if (_controlsWithDataBinding.All(x => x.Control != box))
+                if (bound)
                 {
-                    box.DataBindings.Cast<Binding>().ToList().ForEach(SetBindingHandlers);
+                    foreach (Binding binding in box.DataBindings)
+                    {
+                        if (_controlsWithDataBinding.All(x => x.Control != box))
+                        {
+                            SetBindingHandlers(binding);
+                        }
+                        binding.Parse += (sender, e) =>
+                        {
+                            if (box.ContainsFocus)
+                            {
+                                binding.ControlUpdateMode = ControlUpdateMode.Never;
+                            }
+                        };
+                    }
                 }
-                if (_numberBoxes.Add(box))
+                else if (_numberBoxes.Add(box))
                 {
                     box.TextChanged += (sender, e) =>
                     {
@@ -164,7 +180,11 @@ namespace FM36XXConfigurator.Configuration
                             TakeText(box, false);
                         }
                     };
-                    box.Leave += (sender, e) => TakeText(box, true);
+                    box.Leave += (sender, e) =>
+                    {
+                        TakeText(box, true);
+                        box.DataBindings.Cast<Binding>().ToList().ForEach(x => x.ControlUpdateMode = ControlUpdateMode.OnPropertyChanged);
+                    };
                 }
             }
         }
