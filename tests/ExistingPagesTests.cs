@@ -53,7 +53,7 @@ namespace FM36XXConfigurator.Tests
 		}
 
 		/// <summary>
-		/// The text a box shows (under Mono a number box bound on Text shows the value before its Value follows).
+		/// The text a control shows.
 		/// </summary>
 		private static string Text(Control page, string name)
 		{
