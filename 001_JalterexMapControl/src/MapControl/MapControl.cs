@@ -145,7 +145,7 @@ namespace Jalterex.MapControl.MapControl
         /// <param name="zoom">If set to true map centers shapes by itself</param>
         public void DrawShapes(IList<Shape> shapes, bool zoom)
         {
-            _map.DrawShapes(shapes, zoom);
+            _map?.DrawShapes(shapes, zoom);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace Jalterex.MapControl.MapControl
         /// <param name="shape">The shape</param>
         public void DrawShape(Shape shape)
         {
-            _map.DrawShape(shape);
+            _map?.DrawShape(shape);
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace Jalterex.MapControl.MapControl
         /// </summary>
         public void RemoveShapes()
         {
-            _map.RemoveShapes();
+            _map?.RemoveShapes();
         }
 
         #endregion
@@ -173,7 +173,7 @@ namespace Jalterex.MapControl.MapControl
         {
             // Hidden before LoadMap, so a MapLoading raised by LoadMap can show the label again.
             labelLoading.Visible = false;
-            _map.LoadMap();
+            _map?.LoadMap();
         }
 
         private void Map_OnStartsLoading(object sender, EventArgs e)
@@ -315,8 +315,8 @@ namespace Jalterex.MapControl.MapControl
 
                 if (!browser.IsDisposed)
                 {
-                    // Stops a failing script from raising a browser error dialog.
-                    browser.ScriptErrorsSuppressed = true;
+                    // Script errors are shown only while a debugger is attached, as LoadMapResources sets.
+                    browser.ScriptErrorsSuppressed = !Debugger.IsAttached;
 
                     // With no arguments, the overload without an argument array is used.
                     if (args1.Length > 0)

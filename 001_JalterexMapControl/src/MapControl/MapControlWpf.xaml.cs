@@ -57,8 +57,6 @@ namespace Jalterex.MapControl.MapControl
 
         private readonly WindowsFormsHost _host;
         private readonly MapControl _mapControl;
-        static event DependencyPropertyChangedEventHandler UpdatedEvent = delegate { };
-        static event DependencyPropertyChangedEventHandler FindCurrenZoneEvent = delegate { };
 
         /// <summary>Property changed handler.</summary>
         /// <param name="d">Dependency object instance.</param>
@@ -79,9 +77,8 @@ namespace Jalterex.MapControl.MapControl
                 return;
             }
 
-            // UpdatedEvent is static, so every MapControlWpf instance alive receives this change,
-            // not only the one whose property changed.
-            UpdatedEvent(null, e);
+            // Only the instance whose property changed handles the change.
+            ((MapControlWpf)d).MapControlWpf_updated(d, e);
         }
 
         /// <summary>Property changed handler.</summary>
@@ -99,7 +96,7 @@ namespace Jalterex.MapControl.MapControl
                 return;
             }
 
-            UpdatedEvent(null, e);
+            ((MapControlWpf)d).MapControlWpf_updated(d, e);
         }
 
         /// <summary>Property changed handler.</summary>
@@ -117,7 +114,7 @@ namespace Jalterex.MapControl.MapControl
                 return;
             }
 
-            UpdatedEvent(null, e);
+            ((MapControlWpf)d).MapControlWpf_updated(d, e);
         }
 
         /// <summary>Property changed handler.</summary>
@@ -135,7 +132,7 @@ namespace Jalterex.MapControl.MapControl
                 return;
             }
 
-            UpdatedEvent(null, e);
+            ((MapControlWpf)d).MapControlWpf_updated(d, e);
         }
 
         /// <summary>Property changed handler.</summary>
@@ -153,7 +150,7 @@ namespace Jalterex.MapControl.MapControl
                 return;
             }
 
-            UpdatedEvent(null, e);
+            ((MapControlWpf)d).MapControlWpf_updated(d, e);
         }
 
         /// <summary>Property changed handler.</summary>
@@ -171,7 +168,7 @@ namespace Jalterex.MapControl.MapControl
                 return;
             }
 
-            UpdatedEvent(null, e);
+            ((MapControlWpf)d).MapControlWpf_updated(d, e);
         }
 
         /// <summary>Property changed handler.</summary>
@@ -193,13 +190,11 @@ namespace Jalterex.MapControl.MapControl
                 return;
             }
 
-            // Static event: all instances search their own Zones for their own Id.
-            FindCurrenZoneEvent(null, e);
+            ((MapControlWpf)d).MapControlWpf_FindCurrenZoneEvent(d, e);
         }
 
         /// <summary>
-        /// Wires the hosted map to the bound properties; the static handlers added here are never
-        /// removed, so each instance stays reachable through UpdatedEvent and FindCurrenZoneEvent.
+        /// Wires the hosted map to the bound properties.
         /// </summary>
         public MapControlWpf()
         {
@@ -211,9 +206,6 @@ namespace Jalterex.MapControl.MapControl
             _mapControl.ShapesUpdated += _mapControl_ShapesUpdated;
             _mapControl.ShapesRemoved += _mapControl_ShapesRemoved;
             _mapControl.OnMapLoaded += _mapControl_OnMapLoaded;
-
-            UpdatedEvent += MapControlWpf_updated;
-            FindCurrenZoneEvent += MapControlWpf_FindCurrenZoneEvent;
         }
 
         private void MapControlWpf_FindCurrenZoneEvent(object sender, DependencyPropertyChangedEventArgs e)
@@ -338,6 +330,11 @@ namespace Jalterex.MapControl.MapControl
 
         private void _mapControl_ShapesRemoved(object sender, ShapesRemovedEventArgs e)
         {
+            if (Zones == null)
+            {
+                return;
+            }
+
             // This is the same list instance that is bound, so the removals change it in place.
             var shapes = Zones;
             var index = 0;
@@ -366,6 +363,11 @@ namespace Jalterex.MapControl.MapControl
         /// </summary>
         private void _mapControl_ShapesUpdated(object sender, ShapesUpdatedEventArgs e)
         {
+            if (Zones == null)
+            {
+                return;
+            }
+
             foreach (var shape in e.Shapes)
             {
                 UpdateZones(shape, shape.Id);
@@ -470,6 +472,11 @@ namespace Jalterex.MapControl.MapControl
 
         private void MapControl_OnShapeUpdated(object sender, ShapeUpdatedEventArgs e)
         {
+            if (Zones == null)
+            {
+                return;
+            }
+
             UpdateCurrentShape(e.Shape);
             // A shape edited on the map takes the selected Id, whatever Id it carried, so it
             // replaces the current zone.

@@ -106,6 +106,7 @@ namespace Jalterex.MapControl.MapControl
             var bytes = new byte[resource.Length];
             // A single Read may return fewer bytes than asked; the return value is not checked.
             resource.Read(bytes, 0, bytes.Length);
+            resource.Dispose();
             return bytes;
         }
 
