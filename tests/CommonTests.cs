@@ -83,6 +83,17 @@ namespace FM36XXConfigurator.Tests
 		}
 
 		[Fact]
+		public void OffsetCacheNumbersTheElementsOfEachRangeAfterThePrevious()
+		{
+			var cache = ElementOffsetCache.Build(10, new ElementOffsetCache.Range(2000, 2050), new ElementOffsetCache.Range(3000, 3100));
+
+			Assert.Equal(2040, cache.GetOffset(4));
+			Assert.Equal(3000, cache.GetOffset(5));
+			Assert.Equal(3090, cache.GetOffset(14));
+			Assert.Throws<System.InvalidOperationException>(() => cache.GetOffset(15));
+		}
+
+		[Fact]
 		public void WeekTimeConvertsBothWays()
 		{
 			string text = "127,1,2,3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,255";

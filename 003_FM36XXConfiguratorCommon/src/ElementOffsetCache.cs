@@ -30,8 +30,8 @@ namespace FM36XXConfigurator.Common
 		public static ElementOffsetCache Build(int stepSize, IEnumerable<Range> ranges)
 		{
 			// LeftFold also yields its seed state. Skip(1) drops it, so each range produces
-			// exactly one Item.
-			Item[] items = ranges.LeftFold(new { StartIndex = 0, EndIndex = 0, Offset = 0 }, (state, x) => new { StartIndex = x.From, EndIndex = state.EndIndex, Offset = x.Count / stepSize + state.EndIndex })
+			// exactly one Item: its elements follow the previous range's, from its own first offset.
+			Item[] items = ranges.LeftFold(new { StartIndex = 0, EndIndex = 0, Offset = 0 }, (state, x) => new { StartIndex = state.EndIndex, EndIndex = state.EndIndex + x.Count / stepSize, Offset = x.From })
 				.Skip(1)
 				.Select(x => new Item(x.StartIndex, x.EndIndex, x.Offset))
 				.ToArray();

@@ -59,9 +59,9 @@ namespace FM36XXConfigurator.Common
         }
 
         /// <summary>
-        /// Static and shared by every call, so concurrent TryParse calls overwrite each other's
-        /// match.
+        /// One per thread, so concurrent TryParse calls do not overwrite each other's match.
         /// </summary>
+        [ThreadStatic]
         private static Match _versionMatch;
         /// <summary>
         /// Matches the first "dd.dd.dd" anywhere in the input; for example "v03.27.05 rev" gives

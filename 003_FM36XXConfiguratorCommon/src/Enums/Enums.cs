@@ -160,7 +160,7 @@ namespace FM36XXConfigurator.Common.Enums
         /// LTE is pinned to 3, not 2, so this set has a gap and its values line up with
         /// GPRSTypeAll.
         /// </summary>
-        [Description("")]
+        [Description("LTE")]
         LTE = 3
     }
 

@@ -9,7 +9,7 @@ namespace FM36XXConfigurator.Common.Extensions
 	{
 		public static void InvokeIfRequired(this Control control, Action action)
 		{
-			if (control.IsDisposed && !control.Visible)
+			if (control.IsDisposed || !control.Visible)
 			{
 				return;
 			}
