@@ -119,6 +119,33 @@ namespace FM36XXConfigurator.Tests
 		}
 
 		[Fact]
+		public void EmptyOptionalFieldsReadAndAnEmptyKeyIsWritten()
+		{
+			var lines = DeviceLines().Select(x => x.StartsWith("P:SOperator:") ? x.Replace(",24602,", ",,")
+				: x.StartsWith("P:SSystem:") ? "P:SSystem:2,1,1,1,1,28000,12000,120,,30,text" : x);
+			var builder = Read(Text(lines.Concat(new[] { "S:HORO:1", "S:ODO:2" })));
+			Assert.Equal(ProfileReceivedResult.Ok, Result(builder));
+			var profile = builder.BuildProfile();
+			Assert.Equal("", profile.OperatorsList[1].Code);
+			Assert.True(profile.System[0].IsIgnitionDetectionNull());
+
+			profile.IButtonList[0].SetIButtonIdNull();
+			var written = new SetProfileDataInvoker(profile).Packets.Select(x => x.Request);
+			Assert.Contains(written, x => x.StartsWith("S:ibuttons1:,0000000000000065,"));
+		}
+
+		[Fact]
+		public void SaveRepliesThatDoNotMatchAreNotSaved()
+		{
+			var odometer = new Protocol.Response.SaveOdometerResponse();
+			var counter = new Protocol.Response.SaveIgnOnCounterResponse();
+			Assert.False(odometer.TryMatch("S:ODO_SAVED:x\r"));
+			Assert.False(counter.TryMatch("S:HORO_SAVED:x\r"));
+			Assert.False(odometer.Saved);
+			Assert.False(counter.Saved);
+		}
+
+		[Fact]
 		public void NoLineGivesNotReceived()
 		{
 			Assert.Equal(ProfileReceivedResult.NotReceived, Result(Read(string.Empty)));
@@ -138,6 +165,7 @@ namespace FM36XXConfigurator.Tests
 			Assert.Contains("P:SGeofence:500,0,0,2,54.687150,", difference);
 			Assert.Contains("P:SGeofence:500,0,0,2,-54.687150,", difference);
 			Assert.DoesNotContain("P:SGprs:", difference);
+			Assert.False(new DecimalComparer().Equals(2.5M, -2.5M));
 			port.Dispose();
 		}
 	}

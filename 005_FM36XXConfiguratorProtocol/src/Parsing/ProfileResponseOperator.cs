@@ -34,8 +34,8 @@ namespace FM36XXConfigurator.Protocol.Parsing
                 var operatorsListRow = profile.OperatorsList.NewOperatorsListRow();
                 operatorsListRow.ProfileId = profile.CurrentProfileId;
                 // Round-tripping through uint normalises the code, so "0042" is stored as "42". An
-                // empty code makes uint.Parse throw.
-                operatorsListRow.Code = uint.Parse(operatorsCode[i]).ToString();
+                // empty (unused) code is stored empty.
+                operatorsListRow.Code = operatorsCode[i] == string.Empty ? string.Empty : uint.Parse(operatorsCode[i]).ToString();
                 profile.OperatorsList.AddOperatorsListRow(operatorsListRow);
             }
 

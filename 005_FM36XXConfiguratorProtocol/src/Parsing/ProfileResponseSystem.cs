@@ -26,8 +26,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
         /// <summary>
         /// Optional fields use TryParse so that an empty value keeps the row default.
-        /// IgnitionSource, the voltage levels and IgnitionDetection use Parse and throw on bad
-        /// input.
+        /// IgnitionSource and the voltage levels use Parse and throw on bad input.
         /// </summary>
         public override void FillProfile(Common.Profile profile)
         {
@@ -50,9 +49,9 @@ namespace FM36XXConfigurator.Protocol.Parsing
             uint gnssFixTmo;
             if (uint.TryParse(ResponseMatch.Groups["gnssFixTmo"].Value, NumberStyles.Integer, Globalization.FormatProvider, out gnssFixTmo))
                 systemRow.GnssFixTmo = gnssFixTmo;
-            // The regex allows an empty ignitionDetection field, and byte.Parse throws on an empty
-            // value.
-            systemRow.IgnitionDetection = byte.Parse(ResponseMatch.Groups["ignitionDetection"].Value, NumberStyles.Integer, Globalization.FormatProvider);
+            byte ignitionDetection;
+            if (byte.TryParse(ResponseMatch.Groups["ignitionDetection"].Value, NumberStyles.Integer, Globalization.FormatProvider, out ignitionDetection))
+                systemRow.IgnitionDetection = ignitionDetection;
             uint ignitionDetectionTimeout;
             if (uint.TryParse(ResponseMatch.Groups["ignitionDetectionTimeout"].Value, NumberStyles.Integer, Globalization.FormatProvider, out ignitionDetectionTimeout))
                 systemRow.IgnitionDetectionTimeout = ignitionDetectionTimeout;

@@ -11,8 +11,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 		{
 			var val1 = (decimal) x;
 			var val2 = (decimal) y;
-			// Signs are ignored too: 2.5M and -2.5M count as equal.
-			var diff = Math.Abs(Math.Abs(val1) - Math.Abs(val2));
+			var diff = Math.Abs(val1 - val2);
 
 			return (diff < Tolerance);
 		}

@@ -29,7 +29,7 @@ namespace FM36XXConfigurator.Protocol.Response
             get
             {
                 Match match = ResponseMatch;
-                if (match == null) return false;
+                if (match == null || !match.Success) return false;
 
                 // Reading Saved after a match also raises the counter-received notice on the port,
                 // each time it is read.

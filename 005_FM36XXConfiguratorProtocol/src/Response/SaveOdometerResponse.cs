@@ -31,7 +31,7 @@ namespace FM36XXConfigurator.Protocol.Response
             {
                 // Returns false when no reply matched, before notifying the serial port.
                 var responseMatch = ResponseMatch;
-                if (responseMatch == null)
+                if (responseMatch == null || !responseMatch.Success)
                     return false;
                 // The notification is raised with true whenever a reply matched, even if the
                 // result is not 1.
