@@ -250,6 +250,17 @@ namespace FM36XXConfigurator.Tests
 			{
 				Device found = _window.Find(device.PortName);
 				Assert.Equal(SecurityState.Secured, found.Security.State);
+				Assert.True(_window.Ui(() =>
+				{
+					using (var form = new Form())
+					{
+						var row = new DeviceFoundUserControl(found);
+						form.Controls.Add(row);
+						form.Show();
+						var label = row.Controls.Find("loginRequiredLabel", true).Single();
+						return label.Visible && label.Text == Properties.Resources.Required;
+					}
+				}));
 				_window.Form.BeginInvoke((Action)(() => _window.Form.ConnectDevice(found)));
 				_window.Answer<LoginForm>("wrong");
 				_window.WaitForStatus(string.Format(Properties.Resources.LoginFailedAttemptsLeft_Format, 4));

@@ -23,6 +23,11 @@ namespace FM36XXConfigurator
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                FM36XXConfigurator.Services.ProfileProvider.Instance.ProfileChanged -= Instance_ProfileChanged;
+                FM36XXConfigurator.Configuration.IoCalculator.Instance.AvailableBytesChanged -= IoCalculator_AvailableBytesChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

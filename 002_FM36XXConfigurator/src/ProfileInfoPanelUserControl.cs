@@ -19,8 +19,7 @@ namespace FM36XXConfigurator
             foreach (var textBox in toolStrip.Items.OfType<ToolStripTextBox>())
                 textBox.TextBox.MinimumSize = new Size(150, 0);
 
-            // Subscribes to process-wide singletons and never unsubscribes, so the singletons keep
-            // each panel alive and keep calling it after it is closed.
+            // Subscribes to process-wide singletons; Dispose unsubscribes.
             ProfileProvider.Instance.ProfileChanged += Instance_ProfileChanged;
             IoCalculator.Instance.AvailableBytesChanged += IoCalculator_AvailableBytesChanged;
         }
