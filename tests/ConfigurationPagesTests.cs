@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FM36XXConfigurator.Common;
 using FM36XXConfigurator.Configuration;
+using FM36XXConfigurator.Configuration.ControlsEx;
 using FM36XXConfigurator.Configuration.DataAcquisitionControls;
 using FM36XXConfigurator.Configuration.FeaturesControls;
 using FM36XXConfigurator.Configuration.GSMControls;
@@ -79,6 +80,32 @@ namespace FM36XXConfigurator.Tests
 			Assert.Equal("web", profile.GPRS[0].Apn);
 			Assert.Equal(1, profile.GPRS[0].Protocol);
 			Assert.Equal("24701", profile.OperatorsList[3].Code);
+		}
+
+		[Fact]
+		public void BandsSetAgainReplaceTheTickedBoxes()
+		{
+			using (var form = new Selectable_Bands(0x0a0e189f))
+			{
+				form.Show();
+				Get<SelectableBandsUserControl>(form, "mainSelectableBandsUserControl").Bands = 0x5;
+
+				Assert.False(Get<CheckBox>(form, "checkBoxAutoBandLTE").Checked);
+				Assert.True(Get<CheckBox>(form, "checkBoxLTEB3").Checked);
+				Assert.False(Get<CheckBox>(form, "checkBoxLTEB2").Checked);
+				Assert.True(Get<CheckBox>(form, "checkBoxLTEB2").Enabled);
+				Assert.Equal(0x5U, Get<SelectableBandsUserControl>(form, "mainSelectableBandsUserControl").Bands);
+			}
+		}
+
+		[Fact]
+		public void SystemPageTakesAnIgnitionSourceWithNoSelection()
+		{
+			var system = new SystemUserControl();
+			using (Show(system, DefaultProfile()))
+			{
+				Get<ComboBox>(system, "ignitionSourceComboBox").SelectedIndex = -1;
+			}
 		}
 
 		[Fact]

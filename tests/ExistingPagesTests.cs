@@ -257,6 +257,38 @@ namespace FM36XXConfigurator.Tests
 		}
 
 		[Fact]
+		public void ScenarioPageTakesAnOutputATwoOutputDeviceLacks()
+		{
+			_window.Ui(() => HardwareRevision.Instance.Change("FM36_A2:B0:C1:G5"));
+			var profile = Load(x => x.OverSpeeding[0].OverSpeedingDoutControl = 3);
+			var scenarios = _window.Show<ScenarioUserControl>();
+			try
+			{
+				_window.Ui(() => HardwareRevision.Instance.Change("FM36_A2:B0:C1"));
+				Assert.Equal(3, _window.Ui(() => Get<ComboBox>(scenarios, "overSpeedingDoutControlComboBox").Items.Count));
+				Assert.Equal(0, profile.OverSpeeding[0].OverSpeedingDoutControl);
+			}
+			finally
+			{
+				_window.Ui(() => HardwareRevision.Instance.SetOffline());
+			}
+		}
+
+		[Fact]
+		public void ClosedInformationBarNoLongerFollowsTheProfile()
+		{
+			var bar = _window.Ui(() =>
+			{
+				var panel = new ProfileInfoPanelUserControl();
+				panel.Dispose();
+				return panel;
+			});
+			Load(x => { });
+			var source = (ToolStripTextBox)typeof(ProfileInfoPanelUserControl).GetField("sourceToolStripTextBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bar);
+			Assert.Equal(string.Empty, _window.Ui(() => source.Text));
+		}
+
+		[Fact]
 		public void SmsPageRefusesPhoneNumbersItCannotSend()
 		{
 			var profile = Load(x => { });

@@ -371,6 +371,10 @@ namespace FM36XXConfigurator.Configuration
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                HardwareRevision.Instance.HardwareRevisionChanged -= OnHardwareRevisionChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -13,6 +13,10 @@ namespace FM36XXConfigurator.Configuration
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                IoCalculator.Instance.AvailableBytesChanged -= IoCalculator_AvailableBytesChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -94,7 +94,9 @@ namespace FM36XXConfigurator.Configuration
         private void ignitionSourceComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Only ignition source 0 uses the detection, timeout and voltage fields; any other
-            // source disables all four.
+            // source disables all four. With no selection yet, the fields stay as they are.
+            if (ignitionSourceComboBox.SelectedValue == null)
+                return;
             bool enable = (byte)ignitionSourceComboBox.SelectedValue == 0;
             ignitionDetectionComboBox.Enabled = enable;
             highVoltageLevelNumericUpDown.Enabled = enable;

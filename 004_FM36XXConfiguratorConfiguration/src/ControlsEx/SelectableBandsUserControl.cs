@@ -253,65 +253,27 @@ namespace FM36XXConfigurator.Configuration.ControlsEx
         public uint Bands
         {
             get { return _Bands; }
-            // Only ever ticks boxes. A box whose bit is clear keeps whatever state it already had.
+            // Each box follows its bit, so a box whose bit is clear is unticked.
             set
             {
-                // Stored before any box is touched, so the auto handler raised below reads the new
-                // mask.
+                // Unticking auto clears the boxes and their bits from the old mask, so it comes
+                // before the new mask is stored; the auto handler raised below reads the new mask.
+                checkBoxAutoBandLTE.Checked = false;
                 _Bands = value;
 
-                if ((Bands & 0x00000001) == 0x00000001)
-                {
-                    checkBoxLTEB1.Checked = true;
-                }
-                if ((Bands & 0x00000002) == 0x00000002)
-                {
-                    checkBoxLTEB2.Checked = true;
-                }
-                if ((Bands & 0x00000004) == 0x00000004)
-                {
-                    checkBoxLTEB3.Checked = true;
-                }
-                if ((Bands & 0x00000008) == 0x00000008)
-                {
-                    checkBoxLTEB4.Checked = true;
-                }
-                if ((Bands & 0x00000010) == 0x00000010)
-                {
-                    checkBoxLTEB5.Checked = true;
-                }
-                if ((Bands & 0x00000080) == 0x00000080)
-                {
-                    checkBoxLTEB8.Checked = true;
-                }
-                if ((Bands & 0x00000800) == 0x00000800)
-                {
-                    checkBoxLTEB12.Checked = true;
-                }
-                if ((Bands & 0x00001000) == 0x00001000)
-                {
-                    checkBoxLTEB13.Checked = true;
-                }
-                if ((Bands & 0x00020000) == 0x00020000)
-                {
-                    checkBoxLTEB18.Checked = true;
-                }
-                if ((Bands & 0x00040000) == 0x00040000)
-                {
-                    checkBoxLTEB19.Checked = true;
-                }
-                if ((Bands & 0x00080000) == 0x00080000)
-                {
-                    checkBoxLTEB20.Checked = true;
-                }
-                if ((Bands & 0x02000000) == 0x02000000)
-                {
-                    checkBoxLTEB26.Checked = true;
-                }
-                if ((Bands & 0x08000000) == 0x08000000)
-                {
-                    checkBoxLTEB28.Checked = true;
-                }
+                checkBoxLTEB1.Checked = (Bands & 0x00000001) == 0x00000001;
+                checkBoxLTEB2.Checked = (Bands & 0x00000002) == 0x00000002;
+                checkBoxLTEB3.Checked = (Bands & 0x00000004) == 0x00000004;
+                checkBoxLTEB4.Checked = (Bands & 0x00000008) == 0x00000008;
+                checkBoxLTEB5.Checked = (Bands & 0x00000010) == 0x00000010;
+                checkBoxLTEB8.Checked = (Bands & 0x00000080) == 0x00000080;
+                checkBoxLTEB12.Checked = (Bands & 0x00000800) == 0x00000800;
+                checkBoxLTEB13.Checked = (Bands & 0x00001000) == 0x00001000;
+                checkBoxLTEB18.Checked = (Bands & 0x00020000) == 0x00020000;
+                checkBoxLTEB19.Checked = (Bands & 0x00040000) == 0x00040000;
+                checkBoxLTEB20.Checked = (Bands & 0x00080000) == 0x00080000;
+                checkBoxLTEB26.Checked = (Bands & 0x02000000) == 0x02000000;
+                checkBoxLTEB28.Checked = (Bands & 0x08000000) == 0x08000000;
                 // Auto is ticked only on an exact match with the full mask. Any extra bit beyond
                 // the thirteen bands keeps it unticked.
                 if (Bands == 0x0a0e189f)

@@ -23,10 +23,10 @@ namespace FM36XXConfigurator.Configuration.Converters
 		{
 		    if (value is bool)
 		    {
-                // Returns a boxed int; non-bool input yields 0.
-                return ((bool)value) ? 1 : 0;
+                // Returns a boxed byte, as the source property takes; non-bool input yields 0.
+                return ((bool)value) ? (byte)1 : (byte)0;
 		    }
-            return 0;
+            return (byte)0;
 		}
 
 		#endregion

@@ -115,11 +115,11 @@ namespace FM36XXConfigurator.Configuration.DeviceSelection
             securityLabel.Text = _securityStatus.ToString();
             if (LoginRequired)
             {
-                HideLoginRequired();
                 loginRequiredLabel.Text = Configuration.Properties.Resources.Required;
             }
             else
             {
+                HideLoginRequired();
                 loginRequiredLabel.Text = Configuration.Properties.Resources.NotRequired;
             }
 

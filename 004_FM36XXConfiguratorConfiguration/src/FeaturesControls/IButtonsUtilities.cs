@@ -114,8 +114,8 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 					}
 					// The first field is the row's position in the table, not a looked-up key, so
 					// it must be below the current row count. A bad index or a non-numeric field
-					// ends the whole import with false. Rows changed before that keep their new
-					// values.
+					// ends the whole import with false and ends the load. Rows changed before that
+					// keep their new values.
 					dataTable.Rows[int.Parse(fields[0])]["IButtonId"] = fields[1];
 				}
 
@@ -125,6 +125,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 			catch (Exception exception)
 			{
 				Log.Error(exception);
+				dataTable.EndLoadData();
 				return false;
 			}
 		}
@@ -146,9 +147,10 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 
 		private static void SaveToFile(string file, DataTable dataTable)
 		{
+			StreamWriter writer = null;
 			try
 			{
-				StreamWriter writer = new StreamWriter(file, false);
+				writer = new StreamWriter(file, false);
 				var columnCount = dataTable.Columns.Count;
 				var rowCount = dataTable.Rows.Count;
 
@@ -185,6 +187,11 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 				Log.Error(exception);
 				MessageBox.Show(string.Format(Resources.CantWriteDataToFile_Format, file),
 					Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+			finally
+			{
+				if (writer != null)
+					writer.Close();
 			}
 		}
 	}

@@ -557,12 +557,13 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
                 iButtonDetectionDoutControlComboBox.Initialize(GetDoutControlOptions2xDOUT());
                 idlingDoutControlComboBox.Initialize(GetDoutControlOptions2xDOUT());
             }
-            overSpeedingDoutControlComboBox.SelectedIndex = overSpeedingIndex;
-            greenDrivingDoutControlComboBox.SelectedIndex = greenDrivingIndex;
-            jammingDoutControlComboBox.SelectedIndex = jammingIndex;
-            immobilizerDoutConrolComboBox.SelectedIndex = immobilizerIndex;
-            iButtonDetectionDoutControlComboBox.SelectedIndex = iButtonDetectionIndex;
-            idlingDoutControlComboBox.SelectedIndex = idlingIndex;
+            // An output the new list lacks (3 or 4 on a two-output device) becomes Disabled.
+            overSpeedingDoutControlComboBox.SelectedIndex = overSpeedingIndex < overSpeedingDoutControlComboBox.Items.Count ? overSpeedingIndex : 0;
+            greenDrivingDoutControlComboBox.SelectedIndex = greenDrivingIndex < greenDrivingDoutControlComboBox.Items.Count ? greenDrivingIndex : 0;
+            jammingDoutControlComboBox.SelectedIndex = jammingIndex < jammingDoutControlComboBox.Items.Count ? jammingIndex : 0;
+            immobilizerDoutConrolComboBox.SelectedIndex = immobilizerIndex < immobilizerDoutConrolComboBox.Items.Count ? immobilizerIndex : 0;
+            iButtonDetectionDoutControlComboBox.SelectedIndex = iButtonDetectionIndex < iButtonDetectionDoutControlComboBox.Items.Count ? iButtonDetectionIndex : 0;
+            idlingDoutControlComboBox.SelectedIndex = idlingIndex < idlingDoutControlComboBox.Items.Count ? idlingIndex : 0;
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace FM36XXConfigurator.Configuration.GSMControls
             }
 
             textBox.Text = sb.ToString();
-            textBox.SelectionStart = selectionStart;
+            textBox.SelectionStart = Math.Max(0, selectionStart);
         }
 
         /// <summary>
@@ -191,7 +191,8 @@ namespace FM36XXConfigurator.Configuration.GSMControls
 
             if ((e.KeyCode == Keys.C) && e.Control)
             {
-                DataGridViewSelectedCellCollection cells = ((DataGridView)sender).SelectedCells;
+                // In row order, as paste writes the lines.
+                List<DataGridViewCell> cells = ((DataGridView)sender).SelectedCells.Cast<DataGridViewCell>().OrderBy(c => c.RowIndex).ToList();
                 int cellCount = cells.Count;
                 if (cellCount > 0)
                 {
@@ -340,7 +341,8 @@ namespace FM36XXConfigurator.Configuration.GSMControls
 
             if ((e.KeyCode == Keys.C) && e.Control)
             {
-                DataGridViewSelectedCellCollection cells = ((DataGridView)sender).SelectedCells;
+                // In row order, as paste writes the lines.
+                List<DataGridViewCell> cells = ((DataGridView)sender).SelectedCells.Cast<DataGridViewCell>().OrderBy(c => c.RowIndex).ToList();
                 int cellCount = cells.Count;
                 if (cellCount > 0)
                 {

@@ -198,7 +198,10 @@ namespace FM36XXConfigurator.Configuration.Simple
                 }
                 else
                 {
-                    var val = Convert.ToInt64(tb.Text);
+                    // Only digits are left, so a failed parse is a number too long for a long.
+                    long val;
+                    if (!long.TryParse(tb.Text, out val))
+                        val = long.MaxValue;
                     if (val < 0)
                     {
                         val = 0;
