@@ -28,8 +28,8 @@ namespace FM36XXConfigurator.Protocol.Response
         {
             get
             {
+                if (!IsValid) return false;
                 Match match = ResponseMatch;
-                if (match == null || !match.Success) return false;
 
                 // Reading Saved after a match also raises the counter-received notice on the port,
                 // each time it is read.

@@ -30,9 +30,9 @@ namespace FM36XXConfigurator.Protocol.Response
             get
             {
                 // Returns false when no reply matched, before notifying the serial port.
-                var responseMatch = ResponseMatch;
-                if (responseMatch == null || !responseMatch.Success)
+                if (!IsValid)
                     return false;
+                var responseMatch = ResponseMatch;
                 // The notification is raised with true whenever a reply matched, even if the
                 // result is not 1.
                 GpsSerialPort.Instance.OnOdometerDataReceived(true);
