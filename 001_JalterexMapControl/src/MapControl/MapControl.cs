@@ -40,7 +40,7 @@ namespace Jalterex.MapControl.MapControl
         /// All drawing tools are off unless enabled here.
         /// </summary>
         public MapControl(bool polylineEnabled = false,
-                          bool polylgonEnabled = false, 
+                          bool polygonEnabled = false, 
                           bool markerEnabled = false, 
                           bool rectangleEnabled = false, 
                           bool circleEnabled = false)
@@ -68,7 +68,7 @@ namespace Jalterex.MapControl.MapControl
                 webBrowser.Url = new Uri(url);
 
                 _map = new Map(webBrowser);
-                _map.SetDrawToolSettings(polylineEnabled, polylgonEnabled, markerEnabled, rectangleEnabled, circleEnabled);
+                _map.SetDrawToolSettings(polylineEnabled, polygonEnabled, markerEnabled, rectangleEnabled, circleEnabled);
                 // Handlers are attached before LoadMapControl and Navigate, so events raised while
                 // the map loads reach this control.
                 _map.ShapesUpdated += Map_OnShapesUpdated;
