@@ -309,7 +309,7 @@ namespace Jalterex.MapControl.MapControl
         internal static object InvokeScript(
          this WebBrowser browser, string scriptName, params object[] args)
         {
-            var del = new InvokeScriptDelegate((scriptName1, args1) =>
+            var invokeScript = new InvokeScriptDelegate((name, arguments) =>
             {
                 object result = null;
 
@@ -319,16 +319,16 @@ namespace Jalterex.MapControl.MapControl
                     browser.ScriptErrorsSuppressed = !Debugger.IsAttached;
 
                     // With no arguments, the overload without an argument array is used.
-                    if (args1.Length > 0)
+                    if (arguments.Length > 0)
                     {
                         if (browser.Document != null)
                         {
-                            result = browser.Document.InvokeScript(scriptName1, args1);
+                            result = browser.Document.InvokeScript(name, arguments);
                         }
                     }
                     else if (browser.Document != null)
                     {
-                        result = browser.Document.InvokeScript(scriptName1);
+                        result = browser.Document.InvokeScript(name);
                     }
                 }
 
@@ -338,11 +338,11 @@ namespace Jalterex.MapControl.MapControl
             // Off the UI thread, Invoke blocks until the script call finishes there.
             if (!browser.InvokeRequired)
             {
-                return del(scriptName, args);
+                return invokeScript(scriptName, args);
             }
             else
             {
-                return browser.Invoke(del, scriptName, args);
+                return browser.Invoke(invokeScript, scriptName, args);
             }
         }
 
