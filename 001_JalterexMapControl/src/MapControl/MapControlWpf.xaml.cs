@@ -25,7 +25,7 @@ namespace Jalterex.MapControl.MapControl
         public static DependencyProperty CommandParameterProperty = DependencyProperty.Register("CommandParameter", typeof(object), typeof(MapControlWpf));
 
         public static DependencyProperty CommandProperty = DependencyProperty.Register("Command", typeof(ICommand), typeof(MapControlWpf), 
-            new PropertyMetadata(new PropertyChangedCallback(test)));
+            new PropertyMetadata(new PropertyChangedCallback(CommandPropertyChanged)));
 
         public static DependencyProperty X1Property = DependencyProperty.Register("X1", typeof(double), typeof(MapControlWpf),
             new FrameworkPropertyMetadata(X1PropertyChanged) { BindsTwoWayByDefault = true });
@@ -190,7 +190,7 @@ namespace Jalterex.MapControl.MapControl
                 return;
             }
 
-            ((MapControlWpf)d).MapControlWpf_FindCurrenZoneEvent(d, e);
+            ((MapControlWpf)d).MapControlWpf_FindCurrentZoneEvent(d, e);
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace Jalterex.MapControl.MapControl
             _mapControl.OnMapLoaded += _mapControl_OnMapLoaded;
         }
 
-        private void MapControlWpf_FindCurrenZoneEvent(object sender, DependencyPropertyChangedEventArgs e)
+        private void MapControlWpf_FindCurrentZoneEvent(object sender, DependencyPropertyChangedEventArgs e)
         {
             if (Zones == null)
             {
@@ -441,7 +441,7 @@ namespace Jalterex.MapControl.MapControl
             set { SetValue(FindCurrentZoneProperty, value); }
         }
 
-        private static void test(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        private static void CommandPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
 
         }
