@@ -322,10 +322,9 @@ namespace Jalterex.MapControl.MapControl
                 shape.Active = true;
             }
 
-                // Select is lazy, so ToList is what actually runs the assignments that clear
-                // Active.
-                var skiped = shapesToSkip.Select(x => x.Active = false).
-                    ToList();
+            // Select is lazy, so ToList is what actually runs the assignments that clear
+            // Active.
+            shapesToSkip.Select(x => x.Active = false).ToList();
         }
 
         private void _mapControl_ShapesRemoved(object sender, ShapesRemovedEventArgs e)
