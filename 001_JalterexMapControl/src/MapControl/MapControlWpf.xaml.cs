@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Forms.Integration;
 using System.Windows.Input;
 using Jalterex.MapControl.MapControlEventArgs;
 using Jalterex.MapControl.Shapes;
@@ -55,7 +54,6 @@ namespace Jalterex.MapControl.MapControl
             typeof(ShapeType),
             typeof(MapControlWpf));
 
-        private readonly WindowsFormsHost _host;
         private readonly MapControl _mapControl;
 
         /// <summary>Property changed handler.</summary>
@@ -200,8 +198,7 @@ namespace Jalterex.MapControl.MapControl
         {
             InitializeComponent();
             _mapControl = new MapControl();
-            _host = HostControl;
-            _host.Child = _mapControl;
+            HostControl.Child = _mapControl;
             _mapControl.ShapeUpdated += MapControl_OnShapeUpdated;
             _mapControl.ShapesUpdated += _mapControl_ShapesUpdated;
             _mapControl.ShapesRemoved += _mapControl_ShapesRemoved;
