@@ -115,8 +115,8 @@ namespace Jalterex.MapControl.MapControl
         {
             // Only active TCP connections are checked, so listening sockets with no connection
             // count as free; the start attempt then fails and moves on.
-            var activeTcpListeners = IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections().ToList();
-            return activeTcpListeners.Any(x => x.LocalEndPoint.Port == port);
+            var activeTcpConnections = IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections().ToList();
+            return activeTcpConnections.Any(x => x.LocalEndPoint.Port == port);
         }
     }
 }
