@@ -26,7 +26,7 @@ namespace FM36XXConfigurator
       copyrightLabel.Text = ((AssemblyCopyrightAttribute) customAttributes[0]).Copyright;
     }
 
-    private void button1_Click(object sender, EventArgs e)
+    private void okButton_Click(object sender, EventArgs e)
     {
       Close();
     }
@@ -113,7 +113,7 @@ namespace FM36XXConfigurator
       resources.ApplyResources(this.okButton, "okButton");
       this.okButton.Name = "okButton";
       this.okButton.UseVisualStyleBackColor = true;
-      this.okButton.Click += new System.EventHandler(this.button1_Click);
+      this.okButton.Click += new System.EventHandler(this.okButton_Click);
       // 
       // AboutForm
       // 
