@@ -53,7 +53,7 @@ namespace FM36XXConfigurator.Security
             resources.ApplyResources(this.confirmNewKeywordTextBox, "confirmNewKeywordTextBox");
             this.confirmNewKeywordTextBox.Name = "confirmNewKeywordTextBox";
             this.confirmNewKeywordTextBox.TextChanged += new System.EventHandler(this.keywordTextBox_TextChanged);
-            this.confirmNewKeywordTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.currentKeywordTextBox_KeyUp);
+            this.confirmNewKeywordTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.keywordTextBox_KeyUp);
             // 
             // newKeywordLabel
             // 
@@ -70,14 +70,14 @@ namespace FM36XXConfigurator.Security
             resources.ApplyResources(this.newKeywordTextBox, "newKeywordTextBox");
             this.newKeywordTextBox.Name = "newKeywordTextBox";
             this.newKeywordTextBox.TextChanged += new System.EventHandler(this.keywordTextBox_TextChanged);
-            this.newKeywordTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.currentKeywordTextBox_KeyUp);
+            this.newKeywordTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.keywordTextBox_KeyUp);
             // 
             // currentKeywordTextBox
             // 
             resources.ApplyResources(this.currentKeywordTextBox, "currentKeywordTextBox");
             this.currentKeywordTextBox.Name = "currentKeywordTextBox";
             this.currentKeywordTextBox.TextChanged += new System.EventHandler(this.keywordTextBox_TextChanged);
-            this.currentKeywordTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.currentKeywordTextBox_KeyUp);
+            this.currentKeywordTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.keywordTextBox_KeyUp);
             // 
             // cancelButton
             // 

@@ -75,10 +75,9 @@ namespace FM36XXConfigurator.Security
         }
 
         /// <summary>
-        /// Despite its name, this handler is wired to all three text boxes, so Enter in any of them
-        /// submits.
+        /// This handler is wired to all three text boxes, so Enter in any of them submits.
         /// </summary>
-        private void currentKeywordTextBox_KeyUp(object sender, KeyEventArgs e)
+        private void keywordTextBox_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
