@@ -158,8 +158,7 @@ namespace FM36XXConfigurator.Services
                     if(result!=ProfileReaderResult.Ok)
                         return null;
                     // A copy is returned because the reader is disposed when the using block ends.
-                    var profile = (Profile) profileReader.Profile.Copy();
-                    return profile;
+                    return (Profile) profileReader.Profile.Copy();
                 }
             }
             catch (Exception ex)
