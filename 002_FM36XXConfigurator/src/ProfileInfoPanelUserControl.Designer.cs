@@ -25,7 +25,7 @@ namespace FM36XXConfigurator
         {
             if (disposing)
             {
-                FM36XXConfigurator.Services.ProfileProvider.Instance.ProfileChanged -= Instance_ProfileChanged;
+                FM36XXConfigurator.Services.ProfileProvider.Instance.ProfileChanged -= ProfileProvider_ProfileChanged;
                 FM36XXConfigurator.Configuration.IoCalculator.Instance.AvailableBytesChanged -= IoCalculator_AvailableBytesChanged;
             }
             if (disposing && (components != null))

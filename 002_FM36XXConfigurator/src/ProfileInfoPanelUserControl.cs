@@ -20,7 +20,7 @@ namespace FM36XXConfigurator
                 textBox.TextBox.MinimumSize = new Size(150, 0);
 
             // Subscribes to process-wide singletons; Dispose unsubscribes.
-            ProfileProvider.Instance.ProfileChanged += Instance_ProfileChanged;
+            ProfileProvider.Instance.ProfileChanged += ProfileProvider_ProfileChanged;
             IoCalculator.Instance.AvailableBytesChanged += IoCalculator_AvailableBytesChanged;
         }
 
@@ -74,7 +74,7 @@ namespace FM36XXConfigurator
                     break;
             }
         }
-        private void Instance_ProfileChanged(object sender, ProfileProvider.ProfileChangedEventArgs e)
+        private void ProfileProvider_ProfileChanged(object sender, ProfileProvider.ProfileChangedEventArgs e)
         {
             DisplaySource(e.ProfileSource);
         }
