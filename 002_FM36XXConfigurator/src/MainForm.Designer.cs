@@ -33,15 +33,15 @@ namespace FM36XXConfigurator
             this.loadDefaultToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loadFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileToolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.fileToolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.searchToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.disconnectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deviceToolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.connectionToolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.readToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.writeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deviceToolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.configurationToolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.resetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.recordsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.stopRecordsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -87,7 +87,7 @@ namespace FM36XXConfigurator
             this.loadDefaultToolStripMenuItem,
             this.loadFileToolStripMenuItem,
             this.saveFileToolStripMenuItem,
-            this.fileToolStripSeparator3,
+            this.fileToolStripSeparator,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Text = "&File";
@@ -121,10 +121,10 @@ namespace FM36XXConfigurator
             this.deviceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.searchToolStripMenuItem,
             this.disconnectToolStripMenuItem,
-            this.deviceToolStripSeparator2,
+            this.connectionToolStripSeparator,
             this.readToolStripMenuItem,
             this.writeToolStripMenuItem,
-            this.deviceToolStripSeparator5,
+            this.configurationToolStripSeparator,
             this.resetToolStripMenuItem,
             this.recordsToolStripMenuItem,
             this.stopRecordsToolStripMenuItem,
@@ -328,15 +328,15 @@ namespace FM36XXConfigurator
         private System.Windows.Forms.ToolStripMenuItem loadDefaultToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem loadFileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveFileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator fileToolStripSeparator3;
+        private System.Windows.Forms.ToolStripSeparator fileToolStripSeparator;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deviceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem searchToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem disconnectToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator deviceToolStripSeparator2;
+        private System.Windows.Forms.ToolStripSeparator connectionToolStripSeparator;
         private System.Windows.Forms.ToolStripMenuItem readToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem writeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator deviceToolStripSeparator5;
+        private System.Windows.Forms.ToolStripSeparator configurationToolStripSeparator;
         private System.Windows.Forms.ToolStripMenuItem resetToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem recordsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem stopRecordsToolStripMenuItem;
