@@ -42,8 +42,8 @@ namespace FM36XXConfigurator.Common
             if(reversedHexString.Length == 0)
                 return 0;
 
-            string str = ReverseString(reversedHexString);
-            long dec = Convert.ToInt64(str, 16);
+            string hexString = ReverseString(reversedHexString);
+            long dec = Convert.ToInt64(hexString, 16);
             return dec;
         }
 
@@ -59,14 +59,14 @@ namespace FM36XXConfigurator.Common
             }
             if (source.Length > 0 && (source.Length % 2 == 0))
             {
-                StringBuilder sb1 = new StringBuilder(source.Length);
+                StringBuilder builder = new StringBuilder(source.Length);
                 for (int i = source.Length; i > 0; i -= 2)
                 {
-                    sb1.Append(source[i - 2]);
-                    sb1.Append(source[i - 1]);
+                    builder.Append(source[i - 2]);
+                    builder.Append(source[i - 1]);
                 }
 
-                return sb1.ToString();
+                return builder.ToString();
             }
             throw new ArgumentException("Input String Length Must Be Greater Than Zero And Even");
         }
@@ -87,16 +87,16 @@ namespace FM36XXConfigurator.Common
             }
             if (source.Length > 0 && (source.Length % groupEach == 0))
             {
-                StringBuilder sb1 = new StringBuilder(source.Length);
+                StringBuilder builder = new StringBuilder(source.Length);
                 for (int i = source.Length; i > 0; i -= groupEach)
                 {
                     for (int j = groupEach; j > 0; j--)
                     {
-                        sb1.Append(source[i - j]);
+                        builder.Append(source[i - j]);
                     }
                 }
 
-                return sb1.ToString();
+                return builder.ToString();
             }
             throw new ArgumentException("Input String Length Must Be Greater Than Zero And Even");
         }

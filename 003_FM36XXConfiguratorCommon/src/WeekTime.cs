@@ -63,9 +63,9 @@ namespace FM36XXConfigurator.Common
 
             string result = weekTime.WeekDaysByte.ToString();
 
-            foreach (byte tempByte in weekTime.TimeBytes)
+            foreach (byte timeByte in weekTime.TimeBytes)
             {
-                result += "," + tempByte.ToString();
+                result += "," + timeByte.ToString();
             }
 
             return result + ",255";
@@ -96,13 +96,13 @@ namespace FM36XXConfigurator.Common
         {
             List<byte> result = new List<byte>();
 
-            string[] tmp = text.Split(new char[] { ',' });
+            string[] items = text.Split(new char[] { ',' });
 
             byte parsedByte;
 
-            foreach (string str in tmp)
+            foreach (string item in items)
             {
-                if (byte.TryParse(str, out parsedByte))
+                if (byte.TryParse(item, out parsedByte))
                 {
                     result.Add(parsedByte);
                 }
@@ -145,14 +145,14 @@ namespace FM36XXConfigurator.Common
             // 144 slots of 10 minutes make 24 hours; slot 6 is "01:00" and slot 143 is "23:50".
             for (var i = 0; i < 144; i++)
             {
-                string hound = date.TimeOfDay.Hours.ToString("00", NumberFormatInfo.InvariantInfo);
+                string hour = date.TimeOfDay.Hours.ToString("00", NumberFormatInfo.InvariantInfo);
                 string minute = date.TimeOfDay.Minutes.ToString("00", NumberFormatInfo.InvariantInfo);
 
                 DataRow row = _timeDataTable.NewRow();
 
                 row["Bit"] = timeBits[i];
 
-                row["Time"] = string.Format(CultureInfo.InvariantCulture, "{0}:{1}", hound, minute);
+                row["Time"] = string.Format(CultureInfo.InvariantCulture, "{0}:{1}", hour, minute);
 
                 _timeDataTable.Rows.Add(row);
 
@@ -181,14 +181,14 @@ namespace FM36XXConfigurator.Common
 
             for (var i = 0; i < 144; i++)
             {
-                string hound = date.TimeOfDay.Hours.ToString("00", NumberFormatInfo.InvariantInfo);
+                string hour = date.TimeOfDay.Hours.ToString("00", NumberFormatInfo.InvariantInfo);
                 string minute = date.TimeOfDay.Minutes.ToString("00", NumberFormatInfo.InvariantInfo);
 
                 DataRow row = _timeDataTable.NewRow();
 
                 row["Bit"] = timeBits[i];
 
-                row["Time"] = string.Format(CultureInfo.InvariantCulture, "{0}:{1}", hound, minute);
+                row["Time"] = string.Format(CultureInfo.InvariantCulture, "{0}:{1}", hour, minute);
 
                 _timeDataTable.Rows.Add(row);
 

@@ -25,9 +25,9 @@ namespace FM36XXConfigurator.Common.Extensions
 
 			yield return currentState;
 
-			foreach (T state in enumerable)
+			foreach (T item in enumerable)
 			{
-				currentState = nextStateSelector(currentState, state);
+				currentState = nextStateSelector(currentState, item);
 
 				yield return currentState;
 			}

@@ -108,9 +108,9 @@ namespace FM36XXConfigurator.Common.Hardware
         {
             // "Offline:J2:G7" names the offline state; because it contains J2, IsQuectelBG96
             // returns true while offline.
-            bool setAllElements = string.Equals(_hardwareRevisionName, "Offline:J2:G7", StringComparison.InvariantCultureIgnoreCase);
+            bool isOffline = string.Equals(_hardwareRevisionName, "Offline:J2:G7", StringComparison.InvariantCultureIgnoreCase);
 
-            if (setAllElements)
+            if (isOffline)
                 return;
 
             _hardwareOptionValues = OfflineValues;
@@ -128,18 +128,18 @@ namespace FM36XXConfigurator.Common.Hardware
             if (ioSettingsAttribute == null)
                 return true;
 
-            bool configurabel = !ioSettingsAttribute.Optional;
+            bool configurable = !ioSettingsAttribute.Optional;
 
             IEnumerable<IoType> optionalTypes = _hardwareOptionValues.SelectMany(x => x.OptionalIoElements);
             
             IEnumerable<IoType> restrictedTypes = _hardwareOptionValues.SelectMany(x => x.RestrictedIoElements);
             if(optionalTypes.Except(restrictedTypes).Any(x => x == ioType))
-                configurabel = true;
+                configurable = true;
             
             if(ioType.ToString().Contains("Reserved"))
-                configurabel = !ioType.ToString().Contains("Reserved");
+                configurable = !ioType.ToString().Contains("Reserved");
 
-            return configurabel;
+            return configurable;
         }
 
         /// <summary>
@@ -169,12 +169,12 @@ namespace FM36XXConfigurator.Common.Hardware
             configurableTypes.UnionWith(_hardwareOptionValues.SelectMany(x => x.OptionalIoElements));
             configurableTypes.ExceptWith(_hardwareOptionValues.SelectMany(x => x.RestrictedIoElements));
 
-            bool isConfigurable = ioTypes.Distinct()
+            bool anyNotConfigurable = ioTypes.Distinct()
                 .Select(x => new { Type = x, Setting = EnumAttributeCache<IoType>.GetCustomAttribute<IoSettingsAttribute>(x) })
                 .Where(x => x.Setting != null)
                 .Where(x => x.Setting.Optional)
                 .Any(x => !configurableTypes.Contains(x.Type));
-            return !isConfigurable;
+            return !anyNotConfigurable;
         }
 
         public bool Is_iButtonListConfigurable()

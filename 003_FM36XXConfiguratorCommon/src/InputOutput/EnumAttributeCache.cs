@@ -29,14 +29,14 @@ namespace FM36XXConfigurator.Common.InputOutput
             }
 
             // When several attributes match, only the first is returned.
-            object[] commandAttributes = memberInfo.GetCustomAttributes(typeof(TA), true);
+            object[] attributes = memberInfo.GetCustomAttributes(typeof(TA), true);
 
-            if (commandAttributes.Length == 0)
+            if (attributes.Length == 0)
             {
                 return null;
             }
 
-            return (TA) commandAttributes[0];
+            return (TA) attributes[0];
         }
 
         private sealed class EnumMemberInfoCache
