@@ -29,8 +29,7 @@ namespace FM36XXConfigurator.Common
 			string hexString = Convert.ToString(dec, 16);
             hexString = hexString.ToUpper(CultureInfo.InvariantCulture);
 
-            string reversed = ReverseString(hexString);
-            return reversed;
+            return ReverseString(hexString);
         }
 
         /// <summary>
@@ -43,8 +42,7 @@ namespace FM36XXConfigurator.Common
                 return 0;
 
             string hexString = ReverseString(reversedHexString);
-            long dec = Convert.ToInt64(hexString, 16);
-            return dec;
+            return Convert.ToInt64(hexString, 16);
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace FM36XXConfigurator.Common
                 return null;
             }
 
-            WeekTime weekTime = new WeekTime(weekDaysByte, timeBytes);
-            return weekTime;
+            return new WeekTime(weekDaysByte, timeBytes);
         }
 
         /// <summary>
@@ -84,8 +83,7 @@ namespace FM36XXConfigurator.Common
                 return null;
             }
 
-            WeekTime weekTime = new WeekTime(bytes.GetRange(0, 19));
-            return weekTime;
+            return new WeekTime(bytes.GetRange(0, 19));
         }
 
         /// <summary>
@@ -208,8 +206,7 @@ namespace FM36XXConfigurator.Common
             {
                 byte[] value = new byte[1];
                 _weekDaysBits.CopyTo(value, 0);
-                BitArray bits = new BitArray(value);
-                return bits;
+                return new BitArray(value);
             }
         }
 

@@ -30,15 +30,13 @@ namespace FM36XXConfigurator.Common.Extensions
             if (!enumType.IsEnum)
                 throw new ArgumentException("TEnum must be enum type");
 
-            var resArray =
-                Enum.GetValues(enumType)
+            return Enum.GetValues(enumType)
                     .OfType<TEnum>()
                     .Select(x => (T) Convert.ChangeType(x, typeof (T)))
                     .OrderBy(x => x)
                     .Select(value =>
                         new KeyValuePair<T, string>(value, ResourceString(enumType, Enum.GetName(enumType, value))))
                     .ToArray();
-            return resArray;
         }
 
         public static KeyValuePair<byte, string>[] GetEnableDisableResource() => new[]

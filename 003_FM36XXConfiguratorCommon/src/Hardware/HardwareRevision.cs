@@ -153,10 +153,9 @@ namespace FM36XXConfigurator.Common.Hardware
             configurableTypes.UnionWith(_hardwareOptionValues.SelectMany(x => x.OptionalIoElements));
             configurableTypes.ExceptWith(_hardwareOptionValues.SelectMany(x => x.RestrictedIoElements));
 
-            bool isConfigurable = ioTypes.Distinct()
+            return ioTypes.Distinct()
                 .Select(x => new {Type = x, Setting = EnumAttributeCache<IoType>.GetCustomAttribute<IoSettingsAttribute>(x)})
                 .Any(x => x.Setting == null || !x.Setting.Optional || configurableTypes.Contains(x.Type));
-            return isConfigurable;
         }
 
         /// <summary>

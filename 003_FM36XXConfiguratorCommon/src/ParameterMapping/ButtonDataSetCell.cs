@@ -19,9 +19,7 @@ namespace FM36XXConfigurator.Common.ParameterMapping
 			// Read and write both look up the same row by profile id 1 and this index.
 			Profile.IButtonListRow iButtonListRow = profile.IButtonList.FindByProfileIdIButtonListId(1, _index);
 
-			string value = iButtonListRow.IButtonId;
-
-			return value;
+			return iButtonListRow.IButtonId;
 		}
 
 		protected override void SetValue(Profile profile, string value)
