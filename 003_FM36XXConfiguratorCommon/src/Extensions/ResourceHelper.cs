@@ -14,7 +14,7 @@ namespace FM36XXConfigurator.Common.Extensions
         /// Looks up the key "IoType_&lt;member&gt;_unit", so every IoType used with this needs a
         /// unit resource or it throws.
         /// </summary>
-        public static string getUnitString(this IoType ioType) => ResourceUnitString(typeof(IoType), ioType);
+        public static string GetUnitString(this IoType ioType) => ResourceUnitString(typeof(IoType), ioType);
 
         /// <summary>
         /// Builds value/name pairs sorted by value; T must be a value type that every member of

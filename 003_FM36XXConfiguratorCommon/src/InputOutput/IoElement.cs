@@ -38,7 +38,7 @@ namespace FM36XXConfigurator.Common.InputOutput
             // The index is the caller's position within the group, not the enum value.
             _index = index;
             _name = ioType.ResourceString();
-            _units = ioType.getUnitString();
+            _units = ioType.GetUnitString();
             _ioGroup = settings.IoGroup;
             _size = settings.Size;
 
