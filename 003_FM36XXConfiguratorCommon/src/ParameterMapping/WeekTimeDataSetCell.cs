@@ -19,9 +19,9 @@ namespace FM36XXConfigurator.Common.ParameterMapping
 
         public override object GetValue(DataSet dataSet)
         {
-            var val = base.GetValue(dataSet).ToString();
+            var smsWeekTime = base.GetValue(dataSet).ToString();
 
-            return ToTcpString(val);
+            return ToTcpString(smsWeekTime);
         }
 
         public override void SetValue(DataSet dataSet, string value)
