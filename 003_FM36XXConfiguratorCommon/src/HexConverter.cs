@@ -29,8 +29,7 @@ namespace FM36XXConfigurator.Common
 			string hexString = Convert.ToString(dec, 16);
             hexString = hexString.ToUpper(CultureInfo.InvariantCulture);
 
-            string reversed = ReverseString(hexString);
-            return reversed;
+            return ReverseString(hexString);
         }
 
         /// <summary>
@@ -42,9 +41,8 @@ namespace FM36XXConfigurator.Common
             if(reversedHexString.Length == 0)
                 return 0;
 
-            string str = ReverseString(reversedHexString);
-            long dec = Convert.ToInt64(str, 16);
-            return dec;
+            string hexString = ReverseString(reversedHexString);
+            return Convert.ToInt64(hexString, 16);
         }
 
         /// <summary>
@@ -59,14 +57,14 @@ namespace FM36XXConfigurator.Common
             }
             if (source.Length > 0 && (source.Length % 2 == 0))
             {
-                StringBuilder sb1 = new StringBuilder(source.Length);
+                StringBuilder builder = new StringBuilder(source.Length);
                 for (int i = source.Length; i > 0; i -= 2)
                 {
-                    sb1.Append(source[i - 2]);
-                    sb1.Append(source[i - 1]);
+                    builder.Append(source[i - 2]);
+                    builder.Append(source[i - 1]);
                 }
 
-                return sb1.ToString();
+                return builder.ToString();
             }
             throw new ArgumentException("Input String Length Must Be Greater Than Zero And Even");
         }
@@ -87,16 +85,16 @@ namespace FM36XXConfigurator.Common
             }
             if (source.Length > 0 && (source.Length % groupEach == 0))
             {
-                StringBuilder sb1 = new StringBuilder(source.Length);
+                StringBuilder builder = new StringBuilder(source.Length);
                 for (int i = source.Length; i > 0; i -= groupEach)
                 {
                     for (int j = groupEach; j > 0; j--)
                     {
-                        sb1.Append(source[i - j]);
+                        builder.Append(source[i - j]);
                     }
                 }
 
-                return sb1.ToString();
+                return builder.ToString();
             }
             throw new ArgumentException("Input String Length Must Be Greater Than Zero And Even");
         }

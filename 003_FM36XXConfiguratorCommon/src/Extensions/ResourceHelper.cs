@@ -14,7 +14,7 @@ namespace FM36XXConfigurator.Common.Extensions
         /// Looks up the key "IoType_&lt;member&gt;_unit", so every IoType used with this needs a
         /// unit resource or it throws.
         /// </summary>
-        public static string getUnitString(this IoType ioType) => ResourceUnitString(typeof(IoType), ioType);
+        public static string GetUnitString(this IoType ioType) => ResourceUnitString(typeof(IoType), ioType);
 
         /// <summary>
         /// Builds value/name pairs sorted by value; T must be a value type that every member of
@@ -30,15 +30,13 @@ namespace FM36XXConfigurator.Common.Extensions
             if (!enumType.IsEnum)
                 throw new ArgumentException("TEnum must be enum type");
 
-            var resArray =
-                Enum.GetValues(enumType)
+            return Enum.GetValues(enumType)
                     .OfType<TEnum>()
                     .Select(x => (T) Convert.ChangeType(x, typeof (T)))
                     .OrderBy(x => x)
                     .Select(value =>
                         new KeyValuePair<T, string>(value, ResourceString(enumType, Enum.GetName(enumType, value))))
                     .ToArray();
-            return resArray;
         }
 
         public static KeyValuePair<byte, string>[] GetEnableDisableResource() => new[]
