@@ -14,13 +14,13 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
     {
         private readonly List<Control> _overspeedingControls;
         private readonly List<Control> _iButtonControls;
-        private BindingSource _bindingSource1;
-        private BindingSource _bindingSource2;
-        private BindingSource _bindingSource3;
-        private BindingSource _bindingSource4;
-        private BindingSource _bindingSource5;
-        private BindingSource _bindingSource6;
-        private BindingSource _bindingSource7;
+        private BindingSource _greenDrivingBindingSource;
+        private BindingSource _overSpeedingBindingSource;
+        private BindingSource _jammingBindingSource;
+        private BindingSource _immobilizerBindingSource;
+        private BindingSource _iButtonDetectionBindingSource;
+        private BindingSource _idlingBindingSource;
+        private BindingSource _ignitionOnCounterScenBindingSource;
         /// <summary>
         /// The keys are the output numbers stored in the profile, and 0 means Disabled. This list
         /// matches the first three entries of GetDoutControlOptionsDefault, which
@@ -128,68 +128,68 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 
             // Registering the green-driving table lets GetBindingSource find it by table name
             // below. The sliders bind through that registered source, while the combo boxes bind
-            // through _bindingSource1 over the same table.
+            // through _greenDrivingBindingSource over the same table.
             RegisterBindingSource<Profile.GreenDrivingDataTable>(x => x.GreenDriving);
-            _bindingSource1 = new BindingSource(Profile.GreenDriving, string.Empty);
+            _greenDrivingBindingSource = new BindingSource(Profile.GreenDriving, string.Empty);
 
             // OnPropertyChanged writes each selection to the profile immediately, not when focus
             // leaves the control. The enable handlers and the IO recalculation then see the new
             // value.
-            greenDrivingComboBox.DataBindings.Add("SelectedValue", _bindingSource1, "GreenDrivingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
-            greenDrivingDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource1, "GreenDrivingDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
+            greenDrivingComboBox.DataBindings.Add("SelectedValue", _greenDrivingBindingSource, "GreenDrivingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            greenDrivingDoutControlComboBox.DataBindings.Add("SelectedValue", _greenDrivingBindingSource, "GreenDrivingDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
             BindingSource maxAccBindingSource = GetBindingSource(Profile.GreenDriving.TableName);
 
             maxAccSliderUserControl.SetDataBindings(maxAccBindingSource, "MaxAccelerationForce");
             maxBrakeSliderUserControl.SetDataBindings(maxAccBindingSource, "MaxBrakingForce");
             maxCornerSliderUserControl.SetDataBindings(maxAccBindingSource, "MaxCorneringAngle");
 
-            greenDrivingSourceComboBox.DataBindings.Add("SelectedValue", _bindingSource1, "GreenDrivingSource", false, DataSourceUpdateMode.OnPropertyChanged);
+            greenDrivingSourceComboBox.DataBindings.Add("SelectedValue", _greenDrivingBindingSource, "GreenDrivingSource", false, DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource<Profile.OverSpeedingDataTable>(x => x.OverSpeeding);
-            _bindingSource2 = new BindingSource(Profile.OverSpeeding, string.Empty);
+            _overSpeedingBindingSource = new BindingSource(Profile.OverSpeeding, string.Empty);
 
-            overSpeedingComboBox.DataBindings.Add("SelectedValue", _bindingSource2, "OverSpeedingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
-            overSpeedingDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource2, "OverSpeedingDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
+            overSpeedingComboBox.DataBindings.Add("SelectedValue", _overSpeedingBindingSource, "OverSpeedingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            overSpeedingDoutControlComboBox.DataBindings.Add("SelectedValue", _overSpeedingBindingSource, "OverSpeedingDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
             // NumericUpDown is bound on Text, not Value, so the profile receives the typed text as
             // soon as it changes.
-            maxSpeedNumericUpDown.DataBindings.Add("Text", _bindingSource2, "MaxAllowedSpeed", false, DataSourceUpdateMode.OnPropertyChanged);
+            maxSpeedNumericUpDown.DataBindings.Add("Text", _overSpeedingBindingSource, "MaxAllowedSpeed", false, DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource<Profile.JammingDataTable>(x => x.Jamming);
-            _bindingSource3 = new BindingSource(Profile.Jamming, string.Empty);
+            _jammingBindingSource = new BindingSource(Profile.Jamming, string.Empty);
 
-            jammingComboBox.DataBindings.Add("SelectedValue", _bindingSource3, "JammingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
-            jammingDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource3, "JammingDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
-            jammingTimeoutNumericUpDown.DataBindings.Add("Text", _bindingSource3, "JammingTimeout", false, DataSourceUpdateMode.OnPropertyChanged);
-            jammingDoutDurationNumericUpDown.DataBindings.Add("Text", _bindingSource3, "JammingPulseDuration", false, DataSourceUpdateMode.OnPropertyChanged);
+            jammingComboBox.DataBindings.Add("SelectedValue", _jammingBindingSource, "JammingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            jammingDoutControlComboBox.DataBindings.Add("SelectedValue", _jammingBindingSource, "JammingDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
+            jammingTimeoutNumericUpDown.DataBindings.Add("Text", _jammingBindingSource, "JammingTimeout", false, DataSourceUpdateMode.OnPropertyChanged);
+            jammingDoutDurationNumericUpDown.DataBindings.Add("Text", _jammingBindingSource, "JammingPulseDuration", false, DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource<Profile.ImmobilizerDataTable>(x => x.Immobilizer);
-            _bindingSource4 = new BindingSource(Profile.Immobilizer, string.Empty);
+            _immobilizerBindingSource = new BindingSource(Profile.Immobilizer, string.Empty);
 
-            immobilizerComboBox.DataBindings.Add("SelectedValue", _bindingSource4, "ImmobilizerEnable", false, DataSourceUpdateMode.OnPropertyChanged);
-            immobilizerDoutConrolComboBox.DataBindings.Add("SelectedValue", _bindingSource4, "ImmobilizerDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
-            iButtionListCheckingComboBox.DataBindings.Add("SelectedValue", _bindingSource4, "AuthorizationBy", false, DataSourceUpdateMode.OnPropertyChanged);
-            ignitionOffTimeoutNumericUpDown.DataBindings.Add("Text", _bindingSource4, "IgnitionOffTimeout", false, DataSourceUpdateMode.OnPropertyChanged);
+            immobilizerComboBox.DataBindings.Add("SelectedValue", _immobilizerBindingSource, "ImmobilizerEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            immobilizerDoutConrolComboBox.DataBindings.Add("SelectedValue", _immobilizerBindingSource, "ImmobilizerDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
+            iButtionListCheckingComboBox.DataBindings.Add("SelectedValue", _immobilizerBindingSource, "AuthorizationBy", false, DataSourceUpdateMode.OnPropertyChanged);
+            ignitionOffTimeoutNumericUpDown.DataBindings.Add("Text", _immobilizerBindingSource, "IgnitionOffTimeout", false, DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource<Profile.iButtonDetectionDataTable>(x => x.iButtonDetection);
-            _bindingSource5 = new BindingSource(Profile.iButtonDetection, string.Empty);
+            _iButtonDetectionBindingSource = new BindingSource(Profile.iButtonDetection, string.Empty);
 
-            iButtonDetectionComboBox.DataBindings.Add("SelectedValue", _bindingSource5, "iButtonDetectionEnable", false, DataSourceUpdateMode.OnPropertyChanged);
-            iButtonDetectionDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource5, "iButtonDetectionDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
+            iButtonDetectionComboBox.DataBindings.Add("SelectedValue", _iButtonDetectionBindingSource, "iButtonDetectionEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            iButtonDetectionDoutControlComboBox.DataBindings.Add("SelectedValue", _iButtonDetectionBindingSource, "iButtonDetectionDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource<Profile.IdlingDataTable>(x => x.Idling);
-            _bindingSource6 = new BindingSource(Profile.Idling, string.Empty);
-            idlingComboBox.DataBindings.Add("SelectedValue", _bindingSource6, "IdlingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
-            idlingDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource6, "IdlingDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
-            TimeToStationaryNumericUpDown.DataBindings.Add("Text", _bindingSource6, "TimeToStationary", false, DataSourceUpdateMode.OnPropertyChanged);
-            TimeToMovementNumericUpDown.DataBindings.Add("Text", _bindingSource6, "TimeToMovement", false, DataSourceUpdateMode.OnPropertyChanged);
+            _idlingBindingSource = new BindingSource(Profile.Idling, string.Empty);
+            idlingComboBox.DataBindings.Add("SelectedValue", _idlingBindingSource, "IdlingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            idlingDoutControlComboBox.DataBindings.Add("SelectedValue", _idlingBindingSource, "IdlingDoutControl", false, DataSourceUpdateMode.OnPropertyChanged);
+            TimeToStationaryNumericUpDown.DataBindings.Add("Text", _idlingBindingSource, "TimeToStationary", false, DataSourceUpdateMode.OnPropertyChanged);
+            TimeToMovementNumericUpDown.DataBindings.Add("Text", _idlingBindingSource, "TimeToMovement", false, DataSourceUpdateMode.OnPropertyChanged);
             
             RegisterBindingSource<Profile.IgnitionOnCounterDataTable>(x => x.IgnitionOnCounter);
             // The counter value is bound through the base helper to IgnitionOnCounter. The enable
             // combo below binds to IgnitionOnCounterScen, which is a different member of the
             // profile.
             SetDataBindings(IgnCounterValueNumericUpDown, x => x.Text, x => x.IgnitionOnCounter, x => x.IgnCounterValue, null, null);
-            _bindingSource7 = new BindingSource((Profile as Profile).IgnitionOnCounterScen, string.Empty);
-            IgnOnCntcomboBox1.DataBindings.Add("SelectedValue", _bindingSource7, "IgnitionOnCounterEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            _ignitionOnCounterScenBindingSource = new BindingSource((Profile as Profile).IgnitionOnCounterScen, string.Empty);
+            IgnOnCntcomboBox1.DataBindings.Add("SelectedValue", _ignitionOnCounterScenBindingSource, "IgnitionOnCounterEnable", false, DataSourceUpdateMode.OnPropertyChanged);
 
             // Brings the enabled state of the dependent controls in line with the freshly bound
             // values. Each call also recalculates IO usage, so binding triggers eight updates.
