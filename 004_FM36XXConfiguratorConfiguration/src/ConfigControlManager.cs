@@ -190,8 +190,7 @@ namespace FM36XXConfigurator.Configuration
 		public Control GetControl(Type qType)
 		{
 			// An unregistered type gives null.
-			Control qControl = this._configControlsTable[qType] as Control;
-			return qControl;
+			return this._configControlsTable[qType] as Control;
 		}
 
 		public T GetControl<T>() where T : Control
@@ -222,8 +221,7 @@ namespace FM36XXConfigurator.Configuration
 		{
 			get
 			{
-				var controls = Settings.ConfigControls;
-				return controls;
+				return Settings.ConfigControls;
 			}
 		}
 

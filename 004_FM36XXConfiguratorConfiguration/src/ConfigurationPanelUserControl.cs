@@ -303,9 +303,7 @@ namespace FM36XXConfigurator.Configuration
             where TControl : Control
             where TDataRow : DataRow
         {
-            var parsedControl = (Control)control;
-
-            if (parsedControl == null)
+            if (control == null)
             {
                 throw new ArgumentNullException("control");
             }
@@ -313,7 +311,7 @@ namespace FM36XXConfigurator.Configuration
             // With no predicate, the control is always written back in EndEdit.
             canWriteValue = canWriteValue ?? (() => true);
 
-            var controlDataBinding = new ControlDataBinding(parsedControl, canWriteValue);
+            var controlDataBinding = new ControlDataBinding(control, canWriteValue);
             _controlsWithDataBinding.Add(controlDataBinding);
 
             
@@ -333,9 +331,9 @@ namespace FM36XXConfigurator.Configuration
             string bindingMemberName = bindingColumn == null ? string.Empty : bindingColumn.GetMemberInfo().Name;
             // OnPropertyChanged pushes each change into the source immediately, not only on
             // validation.
-            var binding = parsedControl.DataBindings.Add(bindingPropertyName, bindingSource, bindingMemberName, false, DataSourceUpdateMode.OnPropertyChanged);
+            var binding = control.DataBindings.Add(bindingPropertyName, bindingSource, bindingMemberName, false, DataSourceUpdateMode.OnPropertyChanged);
             // Only NumericUpDown gets the string Format and culture-aware Parse handlers.
-            if (parsedControl is NumericUpDown)
+            if (control is NumericUpDown)
             {
                 SetBindingHandlers(binding);
             }

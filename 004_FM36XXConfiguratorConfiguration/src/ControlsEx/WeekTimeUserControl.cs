@@ -47,8 +47,7 @@ namespace FM36XXConfigurator.Configuration.ControlsEx {
         }
 
         public bool EndEdit() {
-            bool result = timeGridView.EndEdit();
-            return result;
+            return timeGridView.EndEdit();
         }
 
         private void daysCheckedListBox_ItemCheck(object sender, ItemCheckEventArgs e) {

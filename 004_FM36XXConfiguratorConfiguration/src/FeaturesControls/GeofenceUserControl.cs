@@ -122,7 +122,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
             source.Position = geofencingZoneComboBox.SelectedIndex;
             // The Event value is used as a list index, so event values must match their positions
             // in the combo.
-            generateEventComboBox.SelectedIndex = (int) Profile.Frame[geofencingZoneComboBox.SelectedIndex].Event;
+            generateEventComboBox.SelectedIndex = Profile.Frame[geofencingZoneComboBox.SelectedIndex].Event;
             RedrawShapes(true);
         }
 
@@ -216,14 +216,11 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
                 return new List<Shape>();
             // Rows whose X1 and Y1 are both within 0.001 of zero count as empty zones and are not
             // drawn, so a centre or corner exactly at 0,0 never shows.
-            List<Shape> shapes = _profile.Frame
+            return _profile.Frame
                 .Where(x => Math.Abs(x.X1) > 0.001 || Math.Abs(x.Y1) > 0.001)
                 .Select(ConvertFrameRowToShape)
                 .Where(x=>x!=null)
                 .ToList();
-
-          return shapes;
-
         }
 
         private void SetZones(IEnumerable<Shape> shapes)
@@ -270,13 +267,13 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
                     break;
             }
 
-            ((DataRow)row).Table.AcceptChanges();
+            row.Table.AcceptChanges();
         }
 
         private void ResetFramesByFrameId(IEnumerable<ushort> zoneIds)
         {
             // Every removed id must have a row, or First throws.
-            var zoneRows = zoneIds.Select(frameId=> _profile.Frame.AsEnumerable().First(x=>x.FrameId == frameId) as FrameRow).Where(row=>row!=null);
+            var zoneRows = zoneIds.Select(frameId=> _profile.Frame.AsEnumerable().First(x=>x.FrameId == frameId)).Where(row=>row!=null);
             foreach (var frameRow in zoneRows)
             {
                 // Zeroing X1 and Y1 together makes the row count as empty, so it drops off the map

@@ -188,7 +188,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
             // combo below binds to IgnitionOnCounterScen, which is a different member of the
             // profile.
             SetDataBindings(IgnCounterValueNumericUpDown, x => x.Text, x => x.IgnitionOnCounter, x => x.IgnCounterValue, null, null);
-            _ignitionOnCounterScenBindingSource = new BindingSource((Profile as Profile).IgnitionOnCounterScen, string.Empty);
+            _ignitionOnCounterScenBindingSource = new BindingSource(Profile.IgnitionOnCounterScen, string.Empty);
             IgnOnCntcomboBox1.DataBindings.Add("SelectedValue", _ignitionOnCounterScenBindingSource, "IgnitionOnCounterEnable", false, DataSourceUpdateMode.OnPropertyChanged);
 
             // Brings the enabled state of the dependent controls in line with the freshly bound
@@ -253,7 +253,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
         {
             // Convert.ToBoolean gives false for a null SelectedValue and for 0. With nothing
             // selected, the dependent controls are therefore disabled.
-            bool enable = Convert.ToBoolean((greenDrivingComboBox.SelectedValue));
+            bool enable = Convert.ToBoolean(greenDrivingComboBox.SelectedValue);
             greenDrivingDoutControlComboBox.Enabled = enable;
             greenDrivingSourceComboBox.Enabled = enable;
             maxAccSliderUserControl.Enabled = enable;
@@ -262,31 +262,31 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
             // turning a scenario on or off changes which outputs are in use.
             maxCornerSliderUserControl.Enabled = enable;
             // Update IOs
-            IoCalculator.Instance.Update(Profile as Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         void CheckOverSpeedingEnable()
         {
-            bool enable = Convert.ToBoolean((overSpeedingComboBox.SelectedValue));
+            bool enable = Convert.ToBoolean(overSpeedingComboBox.SelectedValue);
             overSpeedingDoutControlComboBox.Enabled = enable;
             maxSpeedNumericUpDown.Enabled = enable;
             // Update IOs
-            IoCalculator.Instance.Update(Profile as Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         void CheckJammingEnable()
         {
-            bool enable = Convert.ToBoolean((jammingComboBox.SelectedValue));
+            bool enable = Convert.ToBoolean(jammingComboBox.SelectedValue);
             jammingDoutControlComboBox.Enabled = enable;
             jammingTimeoutNumericUpDown.Enabled = enable;
             jammingDoutDurationNumericUpDown.Enabled = enable;
             // Update IOs
-            IoCalculator.Instance.Update(Profile as Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         void CheckImmobilizerEnable()
         {
-            bool enable = Convert.ToBoolean((immobilizerComboBox.SelectedValue));
+            bool enable = Convert.ToBoolean(immobilizerComboBox.SelectedValue);
             immobilizerDoutConrolComboBox.Enabled = enable;
             ignitionOffTimeoutNumericUpDown.Enabled = enable;
             iButtionListCheckingComboBox.Enabled = enable;
@@ -303,41 +303,41 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
                 iButtonsButton.Enabled = enable;
             }
             // Update IOs
-            IoCalculator.Instance.Update(Profile as Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         void CheckiButtonDetectionEnable()
         {
-            bool enable = Convert.ToBoolean((iButtonDetectionComboBox.SelectedValue));
+            bool enable = Convert.ToBoolean(iButtonDetectionComboBox.SelectedValue);
             iButtonDetectionDoutControlComboBox.Enabled = enable;
             // Update IOs
-            IoCalculator.Instance.Update(Profile as Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         void CheckidlingEnable()
         {
-            bool enable = Convert.ToBoolean((idlingComboBox.SelectedValue));
+            bool enable = Convert.ToBoolean(idlingComboBox.SelectedValue);
             idlingDoutControlComboBox.Enabled = enable;
             TimeToMovementNumericUpDown.Enabled = enable;
             TimeToStationaryNumericUpDown.Enabled = enable;
             // Update IOs
-            IoCalculator.Instance.Update(Profile as Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         void CheckIgnitionOnCounterEnable()
         {
-            bool enable = Convert.ToBoolean((IgnOnCntcomboBox1.SelectedValue));
+            bool enable = Convert.ToBoolean(IgnOnCntcomboBox1.SelectedValue);
             IgnCounterValueNumericUpDown.Enabled = enable;
             setCounterButton.Enabled = enable;
             // Update IOs
-            IoCalculator.Instance.Update(Profile as Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         void CheckIButtonListButton()
         {
             // Any nonzero checking value enables the button here. CheckImmobilizerEnable instead
             // requires exactly 1.
-            bool enable = Convert.ToBoolean((iButtionListCheckingComboBox.SelectedValue));
+            bool enable = Convert.ToBoolean(iButtionListCheckingComboBox.SelectedValue);
             iButtonsButton.Enabled = enable;         
         }
 
@@ -592,7 +592,7 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
                 return;
             // Sends the value stored in the first IgnitionOnCounter row, not the control's text,
             // so it sends whatever the binding last wrote to the profile.
-            GpsSerialPort.Instance.SaveIgnOnCounter((int)((Profile as Profile).IgnitionOnCounter[0].IgnCounterValue));
+            GpsSerialPort.Instance.SaveIgnOnCounter((int)Profile.IgnitionOnCounter[0].IgnCounterValue);
         }
     }
 }
