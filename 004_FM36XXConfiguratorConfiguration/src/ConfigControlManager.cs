@@ -187,10 +187,10 @@ namespace FM36XXConfigurator.Configuration
 			}
 		}
 
-		public Control GetControl(Type qType)
+		public Control GetControl(Type controlType)
 		{
 			// An unregistered type gives null.
-			return this._configControlsTable[qType] as Control;
+			return this._configControlsTable[controlType] as Control;
 		}
 
 		public T GetControl<T>() where T : Control

@@ -80,12 +80,12 @@ namespace FM36XXConfigurator.Configuration
 		private static readonly IoElement[] StandardIoElements;
 		static IoCalculatorExtensions()
 		{
-			var list = new System.Collections.Generic.List<IoElement>();
+			var elements = new System.Collections.Generic.List<IoElement>();
 
-			list.AddRange(IoElementFactory.GetIoElements(IoGroup.BaseIo));
-			list.AddRange(IoElementFactory.GetIoElements(IoGroup.LvCanIo));
+			elements.AddRange(IoElementFactory.GetIoElements(IoGroup.BaseIo));
+			elements.AddRange(IoElementFactory.GetIoElements(IoGroup.LvCanIo));
 
-			StandardIoElements = list.ToArray();
+			StandardIoElements = elements.ToArray();
 		}
 
 		public static int GetMonitoringIoSizes(this Profile profile)

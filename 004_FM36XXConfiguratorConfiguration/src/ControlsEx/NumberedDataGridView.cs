@@ -23,13 +23,13 @@ namespace FM36XXConfigurator.Configuration.ControlsEx
 
             foreach (DataGridViewRow row in Rows)
             {
-                string text;
+                string headerText;
                 int number = row.Index + 1;
-                if (!_customRowIndexStringDictionary.TryGetValue(number, out text))
+                if (!_customRowIndexStringDictionary.TryGetValue(number, out headerText))
                 {
-                    text = number.ToString("00");
+                    headerText = number.ToString("00");
                 }
-                row.HeaderCell.Value = text;
+                row.HeaderCell.Value = headerText;
             }
         }
 
@@ -49,10 +49,10 @@ namespace FM36XXConfigurator.Configuration.ControlsEx
                 }
                 foreach (DataGridViewCell cell in row.Cells)
                 {
-                    string text = cell.OwningColumn.IsDataBound ? errors[cell.OwningColumn.DataPropertyName] : string.Empty;
-                    if (cell.ErrorText != text)
+                    string errorText = cell.OwningColumn.IsDataBound ? errors[cell.OwningColumn.DataPropertyName] : string.Empty;
+                    if (cell.ErrorText != errorText)
                     {
-                        cell.ErrorText = text;
+                        cell.ErrorText = errorText;
                     }
                 }
             }

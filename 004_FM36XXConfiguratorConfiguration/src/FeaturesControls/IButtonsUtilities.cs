@@ -31,8 +31,8 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 			for (int i = 0; i < currentRowCount; i++)
 			{
 				var row = dataTable.Rows[i];
-				string id_s = Convert.ToString(row[ordinal]);
-				if (id_s.Length != DefaultIButtonIdLength)
+				string id = Convert.ToString(row[ordinal]);
+				if (id.Length != DefaultIButtonIdLength)
 				{
 					row[ordinal] = "0000000000000000";
 				}

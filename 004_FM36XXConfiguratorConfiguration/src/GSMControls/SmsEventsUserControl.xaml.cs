@@ -19,10 +19,10 @@ namespace FM36XXConfigurator.Configuration.GSMControls
             InitializeComponent();
             Localize();
             // Every IoType value that is an SMS event gets a row.
-            var fm36XxIoTypes = IoTypeFactory.GetSmsEvents();
+            var smsEventTypes = IoTypeFactory.GetSmsEvents();
             // Rows are sorted by enum value. The index ranges in the visibility methods depend on
             // this order, so adding or removing an IoType value shifts which rows they match.
-            SmsEvents = fm36XxIoTypes.OrderBy(x => x).Select(x => new SmsEvent(x, x.ResourceString())).ToList();
+            SmsEvents = smsEventTypes.OrderBy(x => x).Select(x => new SmsEvent(x, x.ResourceString())).ToList();
             HardwareRevision.Instance.HardwareRevisionChanged += OnHardwareRevisionChanged;
             AllCanVersion.Instance.AllCanModeChanged += AllCanModeChanged;
         }
@@ -120,7 +120,7 @@ namespace FM36XXConfigurator.Configuration.GSMControls
             }
         }
 
-        public void SetSMSEventVisibilty(AllCanMode isLVAN200)
+        public void SetSMSEventVisibilty(AllCanMode mode)
         {
             // Everything is hidden first. For LvCan200, rows in 58 to 164 that the loop does not
             // show stay hidden.
@@ -136,7 +136,7 @@ namespace FM36XXConfigurator.Configuration.GSMControls
                 else if (i >= 58 && i < 165)
                 {
                     //hide LV-CAN events
-                    if (isLVAN200 == AllCanMode.LvCan200)
+                    if (mode == AllCanMode.LvCan200)
                     {
                         // With LvCan200, the rows shown in 58 to 164 are 58 to 65, 75, 111 and 137
                         // to 140.
@@ -145,7 +145,7 @@ namespace FM36XXConfigurator.Configuration.GSMControls
                             SmsEvents.ToArray()[i].Visible = true;
                         }
                     }
-                    else if (isLVAN200 == AllCanMode.AllCan300)
+                    else if (mode == AllCanMode.AllCan300)
                     {
                         // AllCan300 hides only 137 to 139, and row 140 stays visible.
                         if (i >= 137 && i < 140)

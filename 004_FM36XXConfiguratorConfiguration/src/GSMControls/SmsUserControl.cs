@@ -42,8 +42,8 @@ namespace FM36XXConfigurator.Configuration.GSMControls
                       // +05:30 gives "330" and then 330; a fractional value would make short.Parse
                       // throw.
                       var minutes = short.Parse(x.BaseUtcOffset.TotalMinutes.ToString(CultureInfo.InvariantCulture)); // get offset minutes
-                      var dataMatch = TimeZoneOffsetRegex.Match(x.DisplayName);
-                      var offsetText = dataMatch.Groups["offset"].Value;
+                      var offsetMatch = TimeZoneOffsetRegex.Match(x.DisplayName);
+                      var offsetText = offsetMatch.Groups["offset"].Value;
                       // A display name without a "(UTC±hh:mm)" part gets this fixed label.
                       var offset = string.IsNullOrEmpty(offsetText) ? "UTC-00:00" : offsetText; // substring offset from source field
                       return new KeyValuePair<short, string>(minutes, offset);
@@ -158,29 +158,29 @@ namespace FM36XXConfigurator.Configuration.GSMControls
                 if (cells.Count > 0)
                 {
                     int rowCount = this.phoneNumbersNumberedDataGridView.Rows.Count;
-                    int indexRow = cells[0].RowIndex;
+                    int startRowIndex = cells[0].RowIndex;
 
                     // Pasting starts at the topmost selected row and is clipped to the rows that
                     // exist, e.g. 5 rows, start at 3, 4 lines gives 2 rows written.
-                    int maxLength = indexRow + clipboardData.Length <= rowCount ? clipboardData.Length : rowCount - indexRow;
+                    int lineCount = startRowIndex + clipboardData.Length <= rowCount ? clipboardData.Length : rowCount - startRowIndex;
 
-                    for (int i = 0, arrayRowIndex = indexRow; i < maxLength; i++, arrayRowIndex++)
+                    for (int i = 0, rowIndex = startRowIndex; i < lineCount; i++, rowIndex++)
                     {
                         // Only the first tab-separated field of each line is used.
-                        var row = clipboardData[i].Split(new[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+                        var fields = clipboardData[i].Split(new[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
 
-                        if (row.Length >= 1)
+                        if (fields.Length >= 1)
                         {
-                            string value = row[0].Replace(" ", string.Empty);
+                            string value = fields[0].Replace(" ", string.Empty);
                             if (value.Length > DefaultPhoneNumberLength)
                             {
                                 // Cut to 16 to match the column's MaxInputLength.
                                 value = value.Substring(0, DefaultPhoneNumberLength);
                             }
 
-                            this.phoneNumbersNumberedDataGridView.Rows[arrayRowIndex].Cells[AuthPhoneNum.Name].Value = value;
-                            this.phoneNumbersNumberedDataGridView.UpdateRowErrorText(arrayRowIndex);
-                            this.phoneNumbersNumberedDataGridView.Rows[arrayRowIndex].Cells[AuthPhoneNum.Name].Selected = true;
+                            this.phoneNumbersNumberedDataGridView.Rows[rowIndex].Cells[AuthPhoneNum.Name].Value = value;
+                            this.phoneNumbersNumberedDataGridView.UpdateRowErrorText(rowIndex);
+                            this.phoneNumbersNumberedDataGridView.Rows[rowIndex].Cells[AuthPhoneNum.Name].Selected = true;
                         }
                     }
 
@@ -196,15 +196,15 @@ namespace FM36XXConfigurator.Configuration.GSMControls
                 int cellCount = cells.Count;
                 if (cellCount > 0)
                 {
-                    var array = new string[cellCount];
+                    var values = new string[cellCount];
                     for (int i = 0; i < cellCount; i++)
                     {
-                        array[i] = cells[i].Value.ToString();
+                        values[i] = cells[i].Value.ToString();
                     }
 
                     // Uses the same CRLF separator that paste splits on, so copied cells paste
                     // back one per row.
-                    Clipboard.SetText(string.Join("\r\n", array));
+                    Clipboard.SetText(string.Join("\r\n", values));
                     return;
                 }
             }
@@ -311,17 +311,17 @@ namespace FM36XXConfigurator.Configuration.GSMControls
                 if (cells.Count > 0)
                 {
                     int rowCount = this.eventNumbersNumberedDataGridView.Rows.Count;
-                    int indexRow = cells[0].RowIndex;
+                    int startRowIndex = cells[0].RowIndex;
 
-                    int maxLength = indexRow + clipboardData.Length <= rowCount ? clipboardData.Length : rowCount - indexRow;
+                    int lineCount = startRowIndex + clipboardData.Length <= rowCount ? clipboardData.Length : rowCount - startRowIndex;
 
-                    for (int i = 0, arrayRowIndex = indexRow; i < maxLength; i++, arrayRowIndex++)
+                    for (int i = 0, rowIndex = startRowIndex; i < lineCount; i++, rowIndex++)
                     {
-                        var row = clipboardData[i].Split(new[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+                        var fields = clipboardData[i].Split(new[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
 
-                        if (row.Length >= 1)
+                        if (fields.Length >= 1)
                         {
-                            string value = row[0].Replace(" ", string.Empty);
+                            string value = fields[0].Replace(" ", string.Empty);
                             if (value.Length > DefaultPhoneNumberLength)
                             {
                                 value = value.Substring(0, DefaultPhoneNumberLength);
@@ -329,9 +329,9 @@ namespace FM36XXConfigurator.Configuration.GSMControls
 
                             // SMSAuthPhoneNum is bound to "AuthPhoneNum", so this write is
                             // validated by the same ColumnChanging handler.
-                            this.eventNumbersNumberedDataGridView.Rows[arrayRowIndex].Cells[SMSAuthPhoneNum.Name].Value = value;
-                            this.eventNumbersNumberedDataGridView.UpdateRowErrorText(arrayRowIndex);
-                            this.eventNumbersNumberedDataGridView.Rows[arrayRowIndex].Cells[SMSAuthPhoneNum.Name].Selected = true;
+                            this.eventNumbersNumberedDataGridView.Rows[rowIndex].Cells[SMSAuthPhoneNum.Name].Value = value;
+                            this.eventNumbersNumberedDataGridView.UpdateRowErrorText(rowIndex);
+                            this.eventNumbersNumberedDataGridView.Rows[rowIndex].Cells[SMSAuthPhoneNum.Name].Selected = true;
                         }
                     }
 
@@ -346,11 +346,11 @@ namespace FM36XXConfigurator.Configuration.GSMControls
                 int cellCount = cells.Count;
                 if (cellCount > 0)
                 {
-                    var array = new string[cellCount];
+                    var values = new string[cellCount];
                     for (int i = 0; i < cellCount; i++)
-                        array[i] = cells[i].Value.ToString();
+                        values[i] = cells[i].Value.ToString();
 
-                    Clipboard.SetText(string.Join("\r\n", array));
+                    Clipboard.SetText(string.Join("\r\n", values));
                     return;
                 }
             }

@@ -18,7 +18,7 @@ namespace FM36XXConfigurator.Configuration.Simple
         /// Starts as an empty handler so raising it on a button click never hits a null delegate,
         /// even with no subscribers.
         /// </summary>
-        EventHandler _showAdvanced = (param0, param1) => { };
+        EventHandler _showAdvanced = (sender, e) => { };
 
         public event EventHandler ShowAdvanced
         {
@@ -119,10 +119,10 @@ namespace FM36XXConfigurator.Configuration.Simple
         static void ValidateTextBox(TextBoxBase textBox)
         {
             int pos = textBox.SelectionStart;
-            string str = textBox.Text;
+            string text = textBox.Text;
 
             var bld = new StringBuilder();
-            foreach (char ch in str)
+            foreach (char ch in text)
             {
                 if (ch < 128 && ch != ',')
                 {
@@ -168,10 +168,10 @@ namespace FM36XXConfigurator.Configuration.Simple
         {
             var tb = (TextBox)sender;
             int pos = tb.SelectionStart;
-            string str = tb.Text;
+            string text = tb.Text;
 
             var bld = new StringBuilder();
-            foreach (char ch in str)
+            foreach (char ch in text)
             {
                 if (ch >= '0' && ch <= '9')
                 {
@@ -199,23 +199,23 @@ namespace FM36XXConfigurator.Configuration.Simple
                 else
                 {
                     // Only digits are left, so a failed parse is a number too long for a long.
-                    long val;
-                    if (!long.TryParse(tb.Text, out val))
-                        val = long.MaxValue;
-                    if (val < 0)
+                    long port;
+                    if (!long.TryParse(tb.Text, out port))
+                        port = long.MaxValue;
+                    if (port < 0)
                     {
-                        val = 0;
-                        tb.Text = Convert.ToString(val);
+                        port = 0;
+                        tb.Text = Convert.ToString(port);
                     }
-                    else if (val > UInt16.MaxValue)
+                    else if (port > UInt16.MaxValue)
                     {
-                        val = UInt16.MaxValue;
-                        tb.Text = Convert.ToString(val);
+                        port = UInt16.MaxValue;
+                        tb.Text = Convert.ToString(port);
                     }
                     else
                     {
                         // Rewriting the parsed number drops leading zeros, so "0080" becomes "80".
-                        tb.Text = Convert.ToString(val);
+                        tb.Text = Convert.ToString(port);
                     }
                 }
             }
