@@ -145,7 +145,7 @@ namespace FM36XXConfigurator.Configuration
 			}
 
 			iosSize += ((profile.Trip[0].Enable > 0) ? GetRecordSize(1) : 0);
-			for (int i = 0; i < 5; i++)
+			for (int i = 0; i < Constants.ProfileGeoFencesCount; i++)
 			{
 				iosSize += ((profile.Frame[i].Event > 0) ? GetRecordSize(1) : 0);
 			}

@@ -325,13 +325,13 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
         /// Rounds to maxDecimals away from zero, then clamps into [min, max]; 181.1234567 with
         /// -180..180 rounds to 181.123457 and clamps to 180.
         /// </summary>
-        private static double CheckedValue(double value, decimal min, decimal max, int maxDecimals = 6)
+        private static double CheckedValue(double value, decimal min, decimal max, int maxDecimals = Constants.CoordDecimalPlaces)
         {
             decimal checkedValue = CheckMaxDecimals(Convert.ToDecimal(value), maxDecimals);
             return Convert.ToDouble((checkedValue >= min && checkedValue <= max) ? checkedValue : (checkedValue > min ? max : min));
         }
 
-        private static decimal CheckMaxDecimals(decimal number, int maxDecimals = 6)
+        private static decimal CheckMaxDecimals(decimal number, int maxDecimals = Constants.CoordDecimalPlaces)
         {
             return Math.Round(number, maxDecimals, MidpointRounding.AwayFromZero);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using FM36XXConfigurator.Common;
 using FM36XXConfigurator.Configuration.Properties;
 
 namespace FM36XXConfigurator.Configuration.FeaturesControls
@@ -36,9 +37,9 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 
             string value = Convert.ToString(e.FormattedValue);
             string error = null;
-            if (value.Length != IButtonsUtilities.DefaultIButtonIdLength)
+            if (value.Length != Constants.IButtonLength)
             {
-                error = string.Format(Resources.iButtonLengthShouldBe_Format, IButtonsUtilities.DefaultIButtonIdLength);
+                error = string.Format(Resources.iButtonLengthShouldBe_Format, Constants.IButtonLength);
             }
             else if (!HexRegex.IsMatch(value))
             {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using Jalterex.Logging;
 using System.Windows.Forms;
+using FM36XXConfigurator.Common;
 using FM36XXConfigurator.Configuration.Properties;
 
 namespace FM36XXConfigurator.Configuration.FeaturesControls
@@ -11,9 +12,6 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 	public static class IButtonsUtilities
 	{
 		private static readonly ILog Log = LogManager.GetLogger(typeof(IButtonsUtilities));
-		public const int DefaultIButtonIdLength = 16;
-
-		private const int TotalRowCount = 500;
 
 		/// <summary>
 		/// Brings the table to exactly 500 rows. Any ID whose text is not 16 characters becomes the
@@ -32,22 +30,22 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
 			{
 				var row = dataTable.Rows[i];
 				string id = Convert.ToString(row[ordinal]);
-				if (id.Length != DefaultIButtonIdLength)
+				if (id.Length != Constants.IButtonLength)
 				{
-					row[ordinal] = "0000000000000000";
+					row[ordinal] = Constants.DefaultIButtonId;
 				}
 			}
 
-			for (int i = currentRowCount; i < TotalRowCount; i++)
+			for (int i = currentRowCount; i < Constants.ProfileIButtonCount; i++)
 			{
 				// New rows assume the column order profile ID, row index, iButton ID. The row
 				// index equals the row's position.
-				dataTable.Rows.Add(new object[] { profileId, i, "0000000000000000" });
+				dataTable.Rows.Add(new object[] { profileId, i, Constants.DefaultIButtonId });
 			}
 
 			// Removes from the end backwards so the remaining indexes stay valid. For example, 520
 			// rows lose indexes 519 down to 500.
-			for (int i = currentRowCount - 1; i >= TotalRowCount; i--)
+			for (int i = currentRowCount - 1; i >= Constants.ProfileIButtonCount; i--)
 			{
 				dataTable.Rows.RemoveAt(i);
 			}

@@ -117,9 +117,9 @@ namespace FM36XXConfigurator.Configuration.FeaturesControls
             ignitionOffTimeoutNumericUpDown.Minimum = 5;
             ignitionOffTimeoutNumericUpDown.Maximum = 65535;
             IgnCounterValueNumericUpDown.Minimum = 0;
-            // The ulong literal widens to decimal. The control allows the full unsigned 64-bit
+            // ulong.MaxValue widens to decimal. The control allows the full unsigned 64-bit
             // range.
-            IgnCounterValueNumericUpDown.Maximum = 18446744073709551615;
+            IgnCounterValueNumericUpDown.Maximum = ulong.MaxValue;
         }
 
         protected override void SetDataBindings()
