@@ -31,7 +31,7 @@ namespace FM36XXConfigurator.Configuration
             priorityComboBox.Initialize(_priorities);
             eventComboBox.Initialize(_events);
 
-            // The 003 resources name no automatic mode, 004's do.
+            // The Common resources name no automatic mode; this assembly's do.
             canModeComboBox.Initialize(new[]
             {
                 new KeyValuePair<byte, string>((byte)AllCanMode.Auto, Resources.AutoCan),
