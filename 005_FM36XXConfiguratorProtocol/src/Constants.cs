@@ -9,6 +9,5 @@ namespace FM36XXConfigurator.Protocol
         public const string RequestPacketEndToken = "\n";
         public const string ResponsePacketEndToken = "\r";
         public const string CRLF = "\r\n";
-        public const string CommandEnd = ResponsePacketEndToken;
     }
 }

@@ -10,8 +10,5 @@ namespace FM36XXConfigurator.Protocol
         /// machine's locale.
         /// </summary>
         public static readonly IFormatProvider FormatProvider = CultureInfo.InvariantCulture;
-
-        public const string RequestEnding = Constants.RequestPacketEndToken;
-        public const string ResponseEnding = Constants.ResponsePacketEndToken;
     }
 }

@@ -9,7 +9,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class GlobalProfileResponseDismissTs : FillProfileBase, IGlobalProfileResponse
     {
-        private static readonly Regex DisimissTsRegex = new Regex(@"S:DismissTS:(?<dismissTS>\d)" + NumberLineSeparator,
+        private static readonly Regex DisimissTsRegex = new Regex(@"S:DismissTS:(?<dismissTS>\d)" + Constants.ResponsePacketEndToken,
                                                             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Profile profile)
@@ -25,7 +25,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Format("S:DismissTS:0{0}", NumberLineSeparator); }
+            get { return string.Format("S:DismissTS:0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

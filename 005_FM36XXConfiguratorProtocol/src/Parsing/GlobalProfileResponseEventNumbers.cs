@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class GlobalProfileResponseEventNumbers : FillProfileBase, IGlobalProfileResponse
     {
-        private static readonly Regex EventNumbersRegex = new Regex(@"S:SMS_EventNumbers:" + @"(?<smsPhoneNum>((\x2B?\d{0,16},)?){9}\d*)\s*" + NumberLineSeparator,
+        private static readonly Regex EventNumbersRegex = new Regex(@"S:SMS_EventNumbers:" + @"(?<smsPhoneNum>((\x2B?\d{0,16},)?){9}\d*)\s*" + Constants.ResponsePacketEndToken,
                                                               RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Profile profile)
@@ -29,7 +29,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // Nine commas give ten empty number slots.
-            get { return string.Format("S:SMS_EventNumbers:,,,,,,,,,{0}", NumberLineSeparator); }
+            get { return string.Format("S:SMS_EventNumbers:,,,,,,,,,{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

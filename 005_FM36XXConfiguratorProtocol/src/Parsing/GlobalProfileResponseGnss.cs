@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class GlobalProfileResponseGnss : FillProfileBase, IGlobalProfileResponse
     {
-        private static readonly Regex GnssRegex = new Regex(@"S:GNSS:(?<gnss>\d+)" + NumberLineSeparator,
+        private static readonly Regex GnssRegex = new Regex(@"S:GNSS:(?<gnss>\d+)" + Constants.ResponsePacketEndToken,
                                                             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Profile profile)
@@ -24,7 +24,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // Default line sent when the device gives no GNSS value: zero.
-            get { return string.Format("S:GNSS:0{0}", NumberLineSeparator); }
+            get { return string.Format("S:GNSS:0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

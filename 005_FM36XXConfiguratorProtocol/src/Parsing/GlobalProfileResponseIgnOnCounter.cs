@@ -30,7 +30,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Concat("S:HORO:0", Constants.CommandEnd); }
+            get { return string.Concat("S:HORO:0", Constants.ResponsePacketEndToken); }
         }
     }
 }

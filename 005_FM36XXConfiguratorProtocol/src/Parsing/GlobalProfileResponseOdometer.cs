@@ -28,7 +28,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Concat("S:ODO:0", Constants.CommandEnd); }
+            get { return string.Concat("S:ODO:0", Constants.ResponsePacketEndToken); }
         }
     }
 }

@@ -10,7 +10,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     internal class GlobalProfileResponseSleepTimeout : FillProfileBase, IGlobalProfileResponse
     {
         private static readonly Regex SleetTimeoutRegex =
-            new Regex(@"S:SleepTmo:(?<sleepTMO>\d+)" + NumberLineSeparator, RegexOptions.Compiled | RegexOptions.CultureInvariant);
+            new Regex(@"S:SleepTmo:(?<sleepTMO>\d+)" + Constants.ResponsePacketEndToken, RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Profile profile)
         {
@@ -26,7 +26,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // The default timeout is 1, not zero.
-            get { return string.Format("S:SleepTmo:1{0}", NumberLineSeparator); }
+            get { return string.Format("S:SleepTmo:1{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

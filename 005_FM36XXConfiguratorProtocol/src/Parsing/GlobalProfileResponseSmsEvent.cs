@@ -19,7 +19,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             _smsEventId = smsEventId;
             // The id is baked into the pattern, so each instance needs its own compiled regex.
             // Text is capped at 90 characters without carriage returns.
-            _smsEventRegex = new Regex(@"S:SMS_Event:" + smsEventId + @",(?<enable>\d),(?<numberIndex>\d),(?<text>[^\r]{0,90})" + NumberLineSeparator,
+            _smsEventRegex = new Regex(@"S:SMS_Event:" + smsEventId + @",(?<enable>\d),(?<numberIndex>\d),(?<text>[^\r]{0,90})" + Constants.ResponsePacketEndToken,
                                        RegexOptions.Compiled | RegexOptions.CultureInvariant);
         }
 
@@ -42,7 +42,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // Default is disabled, number index 0 and empty text.
-            get { return string.Format("S:SMS_Event:{0},0,0,{1}", _smsEventId, NumberLineSeparator); }
+            get { return string.Format("S:SMS_Event:{0},0,0,{1}", _smsEventId, Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

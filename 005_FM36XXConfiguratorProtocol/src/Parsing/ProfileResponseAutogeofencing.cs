@@ -15,7 +15,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
                 + @",(?<priority>\d)"
                 + @",(?<event>\d)"
                 + @",(?<radius>\d+)" + 
-                @",(?<reserved1>\d)" + NumberLineSeparator,
+                @",(?<reserved1>\d)" + Constants.ResponsePacketEndToken,
                 RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
@@ -44,7 +44,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             get
             {
-                return string.Format("P:SAutogeofence:0,60,1,2,100,0{0}", NumberLineSeparator);
+                return string.Format("P:SAutogeofence:0,60,1,2,100,0{0}", Constants.ResponsePacketEndToken);
             }
         }
     }

@@ -33,7 +33,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             // The default holds enable 0, threshold 2000 and duration 10, and it must still match
             // CrashRegex.
-            get { return string.Format("P:SCrashDetection:0,2000,10{0}", Constants.CommandEnd); }
+            get { return string.Format("P:SCrashDetection:0,2000,10{0}", Constants.ResponsePacketEndToken); }
         }
     }
 }

@@ -17,7 +17,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             // Each frame is shape, priority and event digits, then four signed decimals; the "."
             // before decimals matches any character.
-            _geofenceRegex = new Regex(@"P:SGeofence:(?<frameBorderSize>\d+)(?<frames>(,(\d,\d,\d(,\s?[-+]?\d+.\d+){4})){" + 5 + @"})" + NumberLineSeparator,
+            _geofenceRegex = new Regex(@"P:SGeofence:(?<frameBorderSize>\d+)(?<frames>(,(\d,\d,\d(,\s?[-+]?\d+.\d+){4})){" + 5 + @"})" + Constants.ResponsePacketEndToken,
                                        RegexOptions.Compiled | RegexOptions.CultureInvariant);
         }
 
@@ -68,7 +68,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
                 {
                     frames += ",0,1,3,0.000000,0.000000,0.000000,0.000000";
                 }
-                return string.Format("P:SGeofence:1000{0}{1}",frames,NumberLineSeparator);
+                return string.Format("P:SGeofence:1000{0}{1}",frames,Constants.ResponsePacketEndToken);
             }
         }
     }

@@ -33,7 +33,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             // The forces 0.25, 0.35 and 0.30 keep the digits-dot-digits form that
             // GreenDrivingRegex requires.
-            get { return string.Format("P:SScenGreen:0,0,0.25,0.35,0.30,0{0}", Constants.CommandEnd); }
+            get { return string.Format("P:SScenGreen:0,0,0.25,0.35,0.30,0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

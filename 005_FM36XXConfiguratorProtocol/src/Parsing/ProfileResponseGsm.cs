@@ -10,7 +10,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     internal class ProfileResponseGsm : FillProfileBase, IProfileResponse
     {
         private static readonly Regex GsmRegex =
-            new Regex(@"P:SGsm:(?<answerAuto>\d+),(?<transferProto>\d),(?<minSavedRecords>\d+)*" + NumberLineSeparator,
+            new Regex(@"P:SGsm:(?<answerAuto>\d+),(?<transferProto>\d),(?<minSavedRecords>\d+)*" + Constants.ResponsePacketEndToken,
                       RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -42,7 +42,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             get
             {
-                return "P:SGsm:3,0,0" + NumberLineSeparator;
+                return "P:SGsm:3,0,0" + Constants.ResponsePacketEndToken;
             }
         }
 

@@ -18,7 +18,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public ProfileResponseIButtonList(int lineNum)
         {
             _lineNum = lineNum;
-            _iButtonsRegex = new Regex(@"P:get_ibuttons" + lineNum + @":(?<iButtons>([0-9A-Fa-f]{16},){20})\s*" + NumberLineSeparator,
+            _iButtonsRegex = new Regex(@"P:get_ibuttons" + lineNum + @":(?<iButtons>([0-9A-Fa-f]{16},){20})\s*" + Constants.ResponsePacketEndToken,
                                        RegexOptions.Compiled | RegexOptions.CultureInvariant);
         }
 
@@ -43,7 +43,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             get
             {
                 return string.Format("P:get_ibuttons{0}:{1}{2}", _lineNum,
-                    string.Concat(Enumerable.Repeat("0000000000000000,", IButtonsPerLine)), NumberLineSeparator);
+                    string.Concat(Enumerable.Repeat("0000000000000000,", IButtonsPerLine)), Constants.ResponsePacketEndToken);
             }
         }
 

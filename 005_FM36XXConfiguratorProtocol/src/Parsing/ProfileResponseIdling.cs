@@ -28,7 +28,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // All four fields default to zero, which must still match ScenariosRegex.
-            get { return string.Format("P:SScenIdling:0,0,0,0{0}", Constants.CommandEnd); }
+            get { return string.Format("P:SScenIdling:0,0,0,0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

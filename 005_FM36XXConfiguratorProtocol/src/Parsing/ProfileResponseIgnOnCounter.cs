@@ -25,7 +25,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             // DefaultValue must satisfy ResponseRegex, because ProfileBuilder reparses it and
             // throws ArgumentException if it does not.
-            get { return string.Format("P:SScenHoro:0{0}", Constants.CommandEnd); }
+            get { return string.Format("P:SScenHoro:0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

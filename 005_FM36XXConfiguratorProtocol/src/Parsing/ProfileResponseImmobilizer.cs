@@ -30,7 +30,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // All four fields default to zero, which must still match ImmobilizerRegex.
-            get { return string.Format("P:SScenImmo:0,0,0,0{0}", Constants.CommandEnd); }
+            get { return string.Format("P:SScenImmo:0,0,0,0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

@@ -20,7 +20,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         /// </summary>
         private static readonly Regex IoRegex = new Regex(string.Format(
             @"P:IO:(?<data>(\d+,[-]?\d+,[-]?\d+,\d+,[-]?\d+,){{{1}}}(\d+,[-]?\d+,[-]?\d+,\d+,[-]?\d+))\s*{0}",
-            Globalization.ResponseEnding, 57),
+            Constants.ResponsePacketEndToken, 57),
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -88,7 +88,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
                 // Removes the trailing comma so the last element matches the regex's final group,
                 // which has no comma.
-                return string.Format("P:IO:{0}{1}", defaultValue.Remove(defaultValue.Length - 1, 1), Globalization.ResponseEnding);
+                return string.Format("P:IO:{0}{1}", defaultValue.Remove(defaultValue.Length - 1, 1), Constants.ResponsePacketEndToken);
             }
         }
 

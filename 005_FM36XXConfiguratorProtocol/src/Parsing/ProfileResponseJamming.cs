@@ -29,7 +29,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // The default enables nothing, with timeout 60 and pulse duration 0.
-            get { return string.Format("P:SScenJamm:0,0,60,0{0}", Constants.CommandEnd); }
+            get { return string.Format("P:SScenJamm:0,0,60,0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

@@ -12,7 +12,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         /// formatting) and the last one does not. Fields two, three and five may be negative.
         /// </summary>
         readonly static Regex IoRegex =
-            new Regex(string.Format("P:LVCAN:(?<canMode>\\d),(?<canIOResetOnIgnOff>\\d),(?<data>(\\d+,[-]?\\d+,[-]?\\d+,\\d+,[-]?\\d+,){{{1}}}(\\d+,[-]?\\d+,[-]?\\d+,\\d+,[-]?\\d+))\\s*{0}", Constants.CommandEnd, LvCanIO - 1),
+            new Regex(string.Format("P:LVCAN:(?<canMode>\\d),(?<canIOResetOnIgnOff>\\d),(?<data>(\\d+,[-]?\\d+,[-]?\\d+,\\d+,[-]?\\d+,){{{1}}}(\\d+,[-]?\\d+,[-]?\\d+,\\d+,[-]?\\d+))\\s*{0}", Constants.ResponsePacketEndToken, LvCanIO - 1),
                           RegexOptions.Compiled | RegexOptions.CultureInvariant);
         /// <summary>
         /// The fields are, in order: priority, high level, low level, generate event and average
@@ -89,7 +89,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
                 }
                 // The trailing comma is removed so that the last group has none, as IoRegex
                 // requires for the 107th group.
-                return string.Format("P:LVCAN:0,0,{0}{1}", dataFormatted.Remove(dataFormatted.Length - 1, 1), Constants.CommandEnd);
+                return string.Format("P:LVCAN:0,0,{0}{1}", dataFormatted.Remove(dataFormatted.Length - 1, 1), Constants.ResponsePacketEndToken);
             }
         }
 

@@ -15,7 +15,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             @"(?<homeOperator>\d*)," +
             @"(?<operatorCodes>((\d*),){49})" +
             @"(?<timeStep>\d*)\s*" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -58,7 +58,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
                     operatorsList += ",0";
                 }
 
-                return string.Format("P:SOperator:0{0},3600000{1}", operatorsList, Globalization.ResponseEnding);
+                return string.Format("P:SOperator:0{0},3600000{1}", operatorsList, Constants.ResponsePacketEndToken);
             }
         }
 

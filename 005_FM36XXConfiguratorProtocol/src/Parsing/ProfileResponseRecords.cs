@@ -9,7 +9,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class ProfileResponseRecords : FillProfileBase, IProfileResponse
     {
-        private static readonly Regex RecordsRegex = new Regex(@"P:SRecord:(?<sortBy>\d)" + @",(?<refreshTimeout>\d+)" + @",(?<serverResponseTmo>\d+)" + @",(?<PingTimeout>\d+)" +  @",(?<PingControl>\d)" + @",(?<reserved4>\d)" +@"\s*" + NumberLineSeparator,
+        private static readonly Regex RecordsRegex = new Regex(@"P:SRecord:(?<sortBy>\d)" + @",(?<refreshTimeout>\d+)" + @",(?<serverResponseTmo>\d+)" + @",(?<PingTimeout>\d+)" +  @",(?<PingControl>\d)" + @",(?<reserved4>\d)" +@"\s*" + Constants.ResponsePacketEndToken,
                       RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -44,7 +44,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             get
             {
-                return "P:SRecord:0,5,300,5,0,0" + NumberLineSeparator;
+                return "P:SRecord:0,5,300,5,0,0" + Constants.ResponsePacketEndToken;
             }
         }
 

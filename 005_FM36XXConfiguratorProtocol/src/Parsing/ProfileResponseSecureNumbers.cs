@@ -14,7 +14,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         /// </summary>
         private static readonly Regex SecureNumberRegex = new Regex("P:SSecurnum:" +
             @"(?<authPhoneNum>((\x2B?\d{0,16},)?){9}\d*)\s*" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -33,7 +33,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Format("P:SSecurnum:,,,,,,,,,{0}", Globalization.ResponseEnding); }
+            get { return string.Format("P:SSecurnum:,,,,,,,,,{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

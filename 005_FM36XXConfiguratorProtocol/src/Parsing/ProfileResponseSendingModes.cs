@@ -11,7 +11,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     {
         private static readonly Regex SendingModesRegex = new Regex("P:SModes:" +
             @"(?<sModes>(((\d*,){7}(\d{1,3},){19}\d*),?){6})" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -89,7 +89,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
                 // use the 0-filled one.
                 return string.Format("P:SModes:" +
                     "600,0,0,0,0,10,600,{0},600,1000,30,0,0,10,600,{1},600,0,0,0,0,10,600,{2},600,1000,30,0,0,10,600,{3},600,0,0,0,0,10,600,{4},600,1000,30,0,0,10,600,{5}" + // default msg
-                    "{6}", tempWeekTimeStore1, tempWeekTimeStore2, tempWeekTimeStore2, tempWeekTimeStore1, tempWeekTimeStore2, tempWeekTimeStore2, Globalization.ResponseEnding);
+                    "{6}", tempWeekTimeStore1, tempWeekTimeStore2, tempWeekTimeStore2, tempWeekTimeStore1, tempWeekTimeStore2, tempWeekTimeStore2, Constants.ResponsePacketEndToken);
             }
         }
 

@@ -15,7 +15,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             @"(?<login>[^,\r\n]*)," +
             @"(?<password>[^,\r\n]*)," +
             @"(?<smsTimeZone>[-\+]?\d+)\s*" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -40,7 +40,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Format("P:SSms:0,1,,,0{0}", Globalization.ResponseEnding); }
+            get { return string.Format("P:SSms:0,1,,,0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

@@ -12,7 +12,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         /// </summary>
         private static readonly Regex SmsWTimeRegex = new Regex("P:SSMSWTime:" +
             @"(?<smsWeekTime>((\d{1,3},){19}\d+))\s*" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -36,7 +36,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
                 // The default is "127" followed by 19 zeros, which gives the 20 values the regex
                 // needs.
-                return string.Format("P:SSMSWTime:127{0}{1}", tempWeekTimeStore, Globalization.ResponseEnding);
+                return string.Format("P:SSMSWTime:127{0}{1}", tempWeekTimeStore, Constants.ResponsePacketEndToken);
             }
         }
 

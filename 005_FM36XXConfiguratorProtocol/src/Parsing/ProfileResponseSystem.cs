@@ -21,7 +21,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             @"(?<ignitionDetection>\d*)," +
             @"(?<ignitionDetectionTimeout>\d*)," +
             @"(?<string25>""[^""\r\n]*""|'[^'\r\n]*'|[^,\r\n]*)\s*" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // Formatting string.Empty leaves the last field empty after the final comma.
-            get { return string.Format("P:SSystem:0,0,2,1,0,30000,13000,60,0,0,{0}{1}", string.Empty, Globalization.ResponseEnding); }
+            get { return string.Format("P:SSystem:0,0,2,1,0,30000,13000,60,0,0,{0}{1}", string.Empty, Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

@@ -15,7 +15,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             @"(?<continuousCounting>\d)," +
             @"(?<RememberiButtonID>\d+)," +
             @"(?<Reserved2>\d+)" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
@@ -43,7 +43,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // The defaults are trip disabled, start/stop speed 5 and timeout 60.
-            get { return string.Format("P:STrip:0,5,60,0,0,0{0}", Globalization.ResponseEnding); }
+            get { return string.Format("P:STrip:0,5,60,0,0,0{0}", Constants.ResponsePacketEndToken); }
         }
     }
 }

@@ -27,7 +27,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // Both fields default to 0, which must still match ScenariosRegex.
-            get { return string.Format("P:SScenIbtDetect:0,0{0}", Constants.CommandEnd); }
+            get { return string.Format("P:SScenIbtDetect:0,0{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex

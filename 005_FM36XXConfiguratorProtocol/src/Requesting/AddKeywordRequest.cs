@@ -19,7 +19,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
         public override string Request
         {
             // The values are inserted as given, so a comma inside a keyword would split the field.
-            get { return string.Format(":CFG_KeyWordAdd:{0},{1}{2}", _keyword, _confirmKeyword, Globalization.RequestEnding); }
+            get { return string.Format(":CFG_KeyWordAdd:{0},{1}{2}", _keyword, _confirmKeyword, Constants.RequestPacketEndToken); }
         }
     }
 }

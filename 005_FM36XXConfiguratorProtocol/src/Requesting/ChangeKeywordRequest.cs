@@ -22,7 +22,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
         public override string Request
         {
             // The values are not escaped, so commas inside them would shift the fields.
-            get { return string.Format(Globalization.FormatProvider, ":CFG_KeyWordChange:{0},{1},{2}{3}", _oldKeyword, _newKeyword, _confirmNewKeyword, Globalization.RequestEnding); }
+            get { return string.Format(Globalization.FormatProvider, ":CFG_KeyWordChange:{0},{1},{2}{3}", _oldKeyword, _newKeyword, _confirmNewKeyword, Constants.RequestPacketEndToken); }
         }
     }
 }

@@ -12,7 +12,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
         public override string Request
         {
             // The format string has no placeholders, so this is only concatenation.
-            get { return String.Format(CultureInfo.InvariantCulture, ":CFG_Gen:" + Globalization.RequestEnding); }
+            get { return String.Format(CultureInfo.InvariantCulture, ":CFG_Gen:" + Constants.RequestPacketEndToken); }
         }
     }
 }

@@ -9,7 +9,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
     {
         public override string Request
         {
-            get { return string.Format(Globalization.FormatProvider, ":CFG_Connect:{0}", Globalization.RequestEnding); }
+            get { return string.Format(Globalization.FormatProvider, ":CFG_Connect:{0}", Constants.RequestPacketEndToken); }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
             {
                 // Unlike the other requests, this command has no leading ":CFG_" prefix.
                 var request = string.Format(Globalization.FormatProvider, ".defevt{0}",
-                    Globalization.RequestEnding);
+                    Constants.RequestPacketEndToken);
                 return request;
             }
         }

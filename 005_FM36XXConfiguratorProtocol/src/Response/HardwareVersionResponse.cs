@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Response
     /// </summary>
     internal class HardwareVersionResponse : ResponsePacketBase
     {
-        private static readonly Regex VersionRegex = new Regex("hw:(?<version>.+)" + CrlfSeparator,
+        private static readonly Regex VersionRegex = new Regex("hw:(?<version>.+)" + Constants.CRLF,
                                                                RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public HardwareVersionResponse()

@@ -7,7 +7,7 @@ namespace FM36XXConfigurator.Protocol.Response
     /// </summary>
     internal class PingResponse : ResponsePacketBase
     {
-        private static readonly Regex PingResponseRegex = new Regex(@"ID:(?<id>\d+)\s*" + NumberLineSeparator,
+        private static readonly Regex PingResponseRegex = new Regex(@"ID:(?<id>\d+)\s*" + Constants.ResponsePacketEndToken,
                                                               RegexOptions.Compiled | RegexOptions.CultureInvariant);
         public override Regex ResponseRegex
         {

@@ -7,7 +7,7 @@ namespace FM36XXConfigurator.Protocol.Response
         /// The leading ".*-" lets any prefix on the same line precede the reload message.
         /// </summary>
         private static readonly Regex ProfileFlashedRegex = new Regex(@".*-\[PARAM\.PARSER\]->Engine Profile Reloaded"
-                                                                     + NumberLineSeparator,
+                                                                     + Constants.ResponsePacketEndToken,
                                                                      RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex

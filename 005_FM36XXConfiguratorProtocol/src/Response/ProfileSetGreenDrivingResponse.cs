@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Response
     internal class ProfileSetGreenDrivingResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SSCENGREEN processed" + NumberLineSeparator);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENGREEN processed" + Constants.ResponsePacketEndToken);
 
         public override Regex ResponseRegex
         {

@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Response
     internal class ProfileSetIdlingResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SSCENIDLING processed" + NumberLineSeparator);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENIDLING processed" + Constants.ResponsePacketEndToken);
 
         public override Regex ResponseRegex
         {

@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Response
     internal class ProfileSetImmobilizerResponse : ResponsePacketBase 
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SSCENIMMO processed" + NumberLineSeparator);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENIMMO processed" + Constants.ResponsePacketEndToken);
 
         public override Regex ResponseRegex
         {

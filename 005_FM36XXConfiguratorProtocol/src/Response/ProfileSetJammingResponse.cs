@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Response
     internal class ProfileSetJammingResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SSCENJAMM processed" + NumberLineSeparator);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENJAMM processed" + Constants.ResponsePacketEndToken);
 
         public override Regex ResponseRegex
         {

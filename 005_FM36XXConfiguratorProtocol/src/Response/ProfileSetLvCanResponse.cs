@@ -9,7 +9,7 @@ namespace FM36XXConfigurator.Protocol.Response
     internal class ProfileSetLvCanResponse : ResponsePacketBase
     {
         private static readonly Regex ProfileSetResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]->LVCAN processed" + NumberLineSeparator, RegexOptions.Compiled | RegexOptions.CultureInvariant);
+            new Regex(@"\[PARAM\.PARSER\]->LVCAN processed" + Constants.ResponsePacketEndToken, RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
         {

@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Response
     internal class ProfileSetOverSpeedingResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SSCENOVSPD processed" + NumberLineSeparator);
+            new Regex(@"\[PARAM\.PARSER\]\->SSCENOVSPD processed" + Constants.ResponsePacketEndToken);
 
         public override Regex ResponseRegex
         {

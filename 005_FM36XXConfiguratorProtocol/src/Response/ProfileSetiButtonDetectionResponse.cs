@@ -4,12 +4,12 @@ using FM36XXConfigurator.Protocol.Response;
 namespace FM36XXConfigurator.Protocol.Response
 {
     /// <summary>
-    /// Confirms the key detection write, ending with ResponseEnd.
+    /// Confirms the key detection write, ending with Constants.ResponsePacketEndToken.
     /// </summary>
     internal class ProfileSetiButtonDetectionResponse : ResponsePacketBase
     {
         private static readonly Regex SetProfileResponseRegex =
-            new Regex(@"\[PARAM\.PARSER\]\->SScenIbtDetect processed" + ResponseEnd);
+            new Regex(@"\[PARAM\.PARSER\]\->SScenIbtDetect processed" + Constants.ResponsePacketEndToken);
 
         public override Regex ResponseRegex
         {

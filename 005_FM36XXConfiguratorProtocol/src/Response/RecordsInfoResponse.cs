@@ -15,7 +15,7 @@ namespace FM36XXConfigurator.Protocol.Response
         private static readonly string RegexString = @".get_records_info:" +
                                                      @"(?<imei>\d*)" + @"," +
                                                      @"(?<flashType>[^,\r\n]*)" + @"," +
-                                                     @"(?<dataBlocks>-?\d+)" + NumberLineSeparator;
+                                                     @"(?<dataBlocks>-?\d+)" + Constants.ResponsePacketEndToken;
 
         private static readonly Regex RecordsRegex= new Regex(RegexString, RegexOptions.Compiled | RegexOptions.Singleline | RegexOptions.CultureInvariant);
 

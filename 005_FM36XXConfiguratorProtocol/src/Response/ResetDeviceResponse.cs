@@ -11,7 +11,7 @@ namespace FM36XXConfigurator.Protocol.Response
 
         private static readonly Regex ResetDeviceRegex = new Regex(@".*-\[INIT\.OS\]->OS Loaded! Code Ver\." +
            @"(?<codeVersion>(\d+\.?)+)" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex

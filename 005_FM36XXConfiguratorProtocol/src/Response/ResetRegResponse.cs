@@ -10,7 +10,7 @@ namespace FM36XXConfigurator.Protocol.Response
         #region Implementation of IResponsePacket
 
         private static readonly Regex ResetRegRegex = new Regex(@"reset_caused_by:" +
-          @"(?<resetcause>\d)\s*" + Globalization.ResponseEnding,
+          @"(?<resetcause>\d)\s*" + Constants.ResponsePacketEndToken,
           RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex

@@ -8,10 +8,6 @@ namespace FM36XXConfigurator.Protocol.Response
     /// </summary>
     abstract class ResponsePacketBase : IResponsePacket
     {
-        protected const string NumberLineSeparator = Constants.ResponsePacketEndToken;
-        protected const string ResponseEnd = Constants.ResponsePacketEndToken;
-        protected const string CrlfSeparator = Constants.CRLF;
-
         private string _input;
 
         private TimeSpan _timeout = TimeSpan.FromMilliseconds(GpsSerialPortConstants.WaitConnectTimeout);

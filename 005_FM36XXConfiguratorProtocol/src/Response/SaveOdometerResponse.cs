@@ -17,7 +17,7 @@ namespace FM36XXConfigurator.Protocol.Response
         }
 
         private static readonly Regex OdometerRegex = new Regex("S:ODO_SAVED:(?<Result>\\d)" +
-            Globalization.ResponseEnding,
+            Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex

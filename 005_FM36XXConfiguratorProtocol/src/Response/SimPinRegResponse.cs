@@ -11,7 +11,7 @@ namespace FM36XXConfigurator.Protocol.Response
         #region Implementation of IResponsePacket
 
         private static readonly Regex RegSimPinRegex = new Regex(@"\[SIMPIN\]->" +
-            "(?<regSimPinResponse>.+)" + Globalization.ResponseEnding,
+            "(?<regSimPinResponse>.+)" + Constants.ResponsePacketEndToken,
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex

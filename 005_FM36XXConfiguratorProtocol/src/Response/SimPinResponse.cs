@@ -12,7 +12,7 @@ namespace FM36XXConfigurator.Protocol.Response
     /// </summary>
     internal class SimPinResponse : ResponsePacketBase
     {
-        private static readonly Regex SimPinRegex = new Regex(@"\[SIMPIN\]->(?<simPinState>.+)" + Globalization.ResponseEnding,
+        private static readonly Regex SimPinRegex = new Regex(@"\[SIMPIN\]->(?<simPinState>.+)" + Constants.ResponsePacketEndToken,
                                                               RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
