@@ -51,15 +51,15 @@ namespace FM36XXConfigurator.Protocol
 		public event EventHandler<FlashManRecievedEventArgs> FlashManReceived;
 		public event EventHandler<OdometerSavedEventArgs> OdometerSaved;
 		public event EventHandler<IgnOnCounterSavedEventArgs> IgnOnCounterSaved;
-		public event EventHandler<OdometerDataReceivedEventArgs> _odometerDataReceived;
-		public event EventHandler<IgnOnCounterDataReceivedEventArgs> _ignoncounterDataReceived;
+		public event EventHandler<OdometerDataReceivedEventArgs> OdometerDataReceived;
+		public event EventHandler<IgnOnCounterDataReceivedEventArgs> IgnOnCounterDataReceived;
 		private readonly SerialPort _port;
 		private bool _abortRecordsReading;
 		private readonly StringBuilder _buffer;
 		private bool _isBusy;
 		private static GpsSerialPort _instance;
 
-		private event EventHandler<LvCanDataReceivedEventArgs> _LvCanDataReceived;
+		public event EventHandler<LvCanDataReceivedEventArgs> LvCanDataReceived;
 		public event EventHandler<InfoRecievedEventArgs> InfoReceived;
 		
 		public event Action IsBusyChanged
@@ -224,15 +224,15 @@ namespace FM36XXConfigurator.Protocol
 
 		private void OnLvCanDataReceived(bool result)
 		{
-			if (_LvCanDataReceived != null) _LvCanDataReceived(this, new LvCanDataReceivedEventArgs(result));
+			if (LvCanDataReceived != null) LvCanDataReceived(this, new LvCanDataReceivedEventArgs(result));
 		}
 		public void OnOdometerDataReceived(bool result)
 		{
-			if (_odometerDataReceived != null) _odometerDataReceived(this, new OdometerDataReceivedEventArgs(result));
+			if (OdometerDataReceived != null) OdometerDataReceived(this, new OdometerDataReceivedEventArgs(result));
 		}
 		public void OnIgnOnCounterDataReceived(bool result)
 		{
-			if (_ignoncounterDataReceived != null) _ignoncounterDataReceived(this, new IgnOnCounterDataReceivedEventArgs(result));
+			if (IgnOnCounterDataReceived != null) IgnOnCounterDataReceived(this, new IgnOnCounterDataReceivedEventArgs(result));
 		}
 
 		private void OnTimeout(TimeoutReason tr)
@@ -1397,24 +1397,6 @@ namespace FM36XXConfigurator.Protocol
 				result = ProfileReceivedResult.Failed;
 
 			return result;
-		}
-
-		public event EventHandler<LvCanDataReceivedEventArgs> LvCanDataReceived
-		{
-			add { _LvCanDataReceived += value; }
-			remove { _LvCanDataReceived -= value; }
-		}
-
-		public event EventHandler<OdometerDataReceivedEventArgs> OdometerDataReceived
-		{
-			add { _odometerDataReceived += value; }
-			remove { _odometerDataReceived -= value; }
-		}
-
-		public event EventHandler<IgnOnCounterDataReceivedEventArgs> IgnOnCounterDataReceived
-		{
-			add { _ignoncounterDataReceived += value; }
-			remove { _ignoncounterDataReceived -= value; }
 		}
 
 		private void DoWork<T>(IWork<T> work) where T : ResponsePacketBase
