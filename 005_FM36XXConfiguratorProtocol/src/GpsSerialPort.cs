@@ -235,10 +235,10 @@ namespace FM36XXConfigurator.Protocol
 			if (IgnOnCounterDataReceived != null) IgnOnCounterDataReceived(this, new IgnOnCounterDataReceivedEventArgs(result));
 		}
 
-		private void OnTimeout(TimeoutReason tr)
+		private void OnTimeout(TimeoutReason reason)
 		{
 			var handler = Timeout;
-			if (handler != null) handler(this, new TimeoutEventArgs(tr));
+			if (handler != null) handler(this, new TimeoutEventArgs(reason));
 		}
 
 		private void OnRecordsInfoReceived(string imei, string flashType, int dataBlocks)
@@ -408,7 +408,6 @@ namespace FM36XXConfigurator.Protocol
 			{
 				closePort.BeginInvoke(asyncResult =>
 				{
-					var port = (SerialPort)asyncResult.AsyncState;
 					OnClosed();
 				}, _port);
 			}
@@ -1064,13 +1063,13 @@ namespace FM36XXConfigurator.Protocol
 
 					var profile = builder.BuildProfile(false);
 
-					var ee = new ProfileReceivedEventArgs(ProfileReceivedResult.Ok, profile);
+					var received = new ProfileReceivedEventArgs(ProfileReceivedResult.Ok, profile);
 					if (verify)
-						OnProfileForVerificationReceived(ee);
+						OnProfileForVerificationReceived(received);
 					else
 					{
 						Log("Profile was received successfully.");
-						OnProfileReceived(ee);
+						OnProfileReceived(received);
 					}
 				}
 				catch (Exception e)
@@ -1132,7 +1131,7 @@ namespace FM36XXConfigurator.Protocol
 						return;
 					}
 
-					var flag = true;
+					var success = true;
 
 					var globalProfilePackets = new List<IRequestPacket<ResponsePacketBase>>();
 					foreach (var packet in new SetProfileDataInvoker(profile).Packets)
@@ -1150,7 +1149,7 @@ namespace FM36XXConfigurator.Protocol
 
 					Debug("***** FLASHING PROFILE *****");
 					var saveProfileResponse = SendRequestPacket(new SaveProfileRequest(), GpsSerialPortConstants.WriteProfileTimeout);
-					flag &= saveProfileResponse.IsValid;
+					success &= saveProfileResponse.IsValid;
 
 					foreach (var globalProfilePacket in globalProfilePackets.OrderBy(packet => packet.Request.StartsWith("S:SMS_Event:")))
 					{
@@ -1159,9 +1158,9 @@ namespace FM36XXConfigurator.Protocol
 
 					Debug("***** WRITE PARAMETERS *****");
 					var writeParametersResponse = SendRequestPacket(new WriteParamRequest(), GpsSerialPortConstants.WriteParametersTimeout);
-					flag &= writeParametersResponse.IsValid;
+					success &= writeParametersResponse.IsValid;
 
-					OnProfileSent(new ProfileSentEventArgs(flag));
+					OnProfileSent(new ProfileSentEventArgs(success));
 					SetLoggingMode(true);
 				}
 				catch (Exception e)
@@ -1241,9 +1240,9 @@ namespace FM36XXConfigurator.Protocol
 							{
 								if (_port.BytesToRead > 0)
 								{
-									var btr = new byte[_port.BytesToRead];
-									_port.Read(btr, 0, btr.Length);
-									ms.Write(btr, 0, btr.Length);
+									var bytes = new byte[_port.BytesToRead];
+									_port.Read(bytes, 0, bytes.Length);
+									ms.Write(bytes, 0, bytes.Length);
 									// Each read re-parses everything received so far, because a
 									// block may arrive in several pieces.
 									recordsDataResponse = new RecordsDataResponse(ms);
@@ -1634,10 +1633,10 @@ namespace FM36XXConfigurator.Protocol
 		{
 			if (!_port.IsOpen) return false;
 			ClearBuffer();
-			var wt = _port.WriteTimeout;
+			var writeTimeout = _port.WriteTimeout;
 			_port.WriteTimeout = 50;
 			var response = SendRequestPacket(new PingRequest(), GpsSerialPortConstants.WaitPingTimeout);
-			_port.WriteTimeout = wt;
+			_port.WriteTimeout = writeTimeout;
 			Log(response.IsValid ? "Valid response from {0}" : "No response from {0}", PortName);
 			return response.IsValid;
 		}
@@ -1652,10 +1651,10 @@ namespace FM36XXConfigurator.Protocol
 				return true;
 			if (!_port.IsOpen) return false;
 			ClearBuffer();
-			var wt = _port.WriteTimeout;
+			var writeTimeout = _port.WriteTimeout;
 			_port.WriteTimeout = 50;
 			var response = SendRequestPacket(new LoggingModeRequest(enable), GpsSerialPortConstants.WaitPingTimeout);
-			_port.WriteTimeout = wt;
+			_port.WriteTimeout = writeTimeout;
 			Log(response.IsValid ? "Valid response from {0}" : "No response from {0}", PortName);
 			return response.IsValid;
 		}
