@@ -1337,7 +1337,7 @@ namespace FM36XXConfigurator.Protocol
 								repeat = true;
 								counter++;
 							}
-						} while (repeat && counter < 5);
+						} while (repeat && counter < GpsSerialPortConstants.LvCan_READ_ATTEMPTS);
 
 						if (repeat) success = false;
 						else success = true;
