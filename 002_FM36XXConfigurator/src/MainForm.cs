@@ -461,14 +461,14 @@ namespace FM36XXConfigurator
         {
             _recordsFile = File.Create(path);
             _recordsBlocks = 0;
-            _port.AbortRerodsReading = false;
+            _port.AbortRecordsReading = false;
             SetStatus(Resources.Start);
             _port.ReadRecords();
         }
 
         public void StopRecords()
         {
-            _port.AbortRerodsReading = true;
+            _port.AbortRecordsReading = true;
             CloseRecordsFile(Resources.RecordsReadingNotFinished);
         }
 

@@ -359,7 +359,7 @@ namespace FM36XXConfigurator.Protocol
 		/// Setting this flag stops a download in progress before its next block; ReadRecords sets
 		/// it itself on failure or host abort. It is never cleared here.
 		/// </summary>
-		public bool AbortRerodsReading
+		public bool AbortRecordsReading
 		{
 			get { return _abortRecordsReading; }
 			set
