@@ -10,8 +10,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
 				// Asks for the hardware version, which is parsed by HardwareVersionResponse.
-				string request = string.Format(".get_hw{0}", "\n");
-				return request;
+				return string.Format(".get_hw{0}", "\n");
 			}
 		}
 	}

@@ -9,8 +9,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
                 // Requests the parameter set; the command ends with a newline.
-                string request = string.Format("S:get_param:{0}", "\n");
-				return request;
+				return string.Format("S:get_param:{0}", "\n");
 			}
 		}
 	}

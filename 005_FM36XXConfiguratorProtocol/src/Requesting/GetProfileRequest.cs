@@ -9,8 +9,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
 				// Requests the profile from the tracker; the command ends with a newline.
-				string request = string.Format(Globalization.FormatProvider, "P:get_profile1{0}", "\n");
-				return request;
+				return string.Format(Globalization.FormatProvider, "P:get_profile1{0}", "\n");
 			}
 		}
 	}

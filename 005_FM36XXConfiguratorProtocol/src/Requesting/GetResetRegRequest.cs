@@ -10,8 +10,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
 				// Reads the reset register, which is parsed by ResetRegResponse.
-				string request = string.Format(".get_reset_reg{0}", "\n");
-				return request;
+				return string.Format(".get_reset_reg{0}", "\n");
 			}
 		}
 	}

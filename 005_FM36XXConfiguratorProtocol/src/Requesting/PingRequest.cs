@@ -11,8 +11,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
                 // Short identity query used as a ping; the reply is matched by PingResponse.
-                string request = string.Format(Globalization.FormatProvider, ".id{0}", "\n");
-				return request;
+				return string.Format(Globalization.FormatProvider, ".id{0}", "\n");
 			}
 		}
 	}

@@ -13,8 +13,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 		{
 			get
 			{
-                string request = string.Format(Globalization.FormatProvider, "f:get_records_info{0}", "\n");
-				return request;
+				return string.Format(Globalization.FormatProvider, "f:get_records_info{0}", "\n");
 			}
 		}
 	}

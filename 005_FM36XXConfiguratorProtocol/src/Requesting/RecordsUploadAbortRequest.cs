@@ -11,8 +11,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			{
                 // The command ends with a newline, which terminates every request string sent to
                 // the tracker.
-                string request = string.Format(Globalization.FormatProvider, "f:upload_abort{0}", "\n");
-				return request;
+				return string.Format(Globalization.FormatProvider, "f:upload_abort{0}", "\n");
 			}
 		}
 	}

@@ -11,8 +11,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			{
                 // Asks the tracker to start uploading stored records; the command ends with a
                 // newline.
-                string request = string.Format(Globalization.FormatProvider, "f:upload_records{0}", "\n");
-				return request;
+				return string.Format(Globalization.FormatProvider, "f:upload_records{0}", "\n");
 			}
 		}
 	}

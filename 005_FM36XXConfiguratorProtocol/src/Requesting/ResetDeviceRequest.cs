@@ -10,8 +10,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
                 // Resets the device; no reply type is tied to this request.
-                string request = string.Format(Globalization.FormatProvider, ".reset{0}", "\n");
-				return request;
+				return string.Format(Globalization.FormatProvider, ".reset{0}", "\n");
 			}
 		}
 	}

@@ -11,8 +11,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
 				// Stores the profile in flash; the reply is matched by ProfileFlashedResponse.
-				string request = string.Format(Globalization.FormatProvider,  "P:Flash:{0}", "\n");
-				return request;
+				return string.Format(Globalization.FormatProvider,  "P:Flash:{0}", "\n");
 			}
 		}
 	}

@@ -14,9 +14,8 @@ namespace FM36XXConfigurator.Protocol.Requesting
             get
             {
                 // Unlike the other requests, this command has no leading ":CFG_" prefix.
-                var request = string.Format(Globalization.FormatProvider, ".defevt{0}",
+                return string.Format(Globalization.FormatProvider, ".defevt{0}",
                     Constants.RequestPacketEndToken);
-                return request;
             }
         }
 

@@ -21,8 +21,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
 				// The PIN is inserted as given between the prefix and the newline.
-				string request = string.Format(":simpin_reg:{0}{1}", Pin, "\n");
-				return request;
+				return string.Format(":simpin_reg:{0}{1}", Pin, "\n");
 			}
 		}
 	}

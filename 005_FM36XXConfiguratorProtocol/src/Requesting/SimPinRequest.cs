@@ -9,8 +9,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			get
 			{
 				// Asks for the SIM PIN status; the command ends with a newline.
-				string request = string.Format(":simpin_stt:{0}", "\n");
-				return request;
+				return string.Format(":simpin_stt:{0}", "\n");
 			}
 		}
 	}

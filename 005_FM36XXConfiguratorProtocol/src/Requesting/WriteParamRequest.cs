@@ -12,8 +12,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 			{
                     // Asks the tracker to write parameters; the reply is expected to match
                     // ParametersWrittenResponse.
-                    string request = string.Format("S:write_param:{0}", "\n");
-				return request;
+				return string.Format("S:write_param:{0}", "\n");
 			}
 		}
 	}
