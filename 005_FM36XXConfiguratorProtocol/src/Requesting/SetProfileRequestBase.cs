@@ -19,24 +19,12 @@ namespace FM36XXConfigurator.Protocol.Requesting
         /// Doubles and decimals are compared with their own comparers instead of Equals when two
         /// requests are compared.
         /// </summary>
-        private readonly Dictionary<Type, System.Collections.IEqualityComparer> _equalityComparers = new Dictionary
-            <Type, System.Collections.IEqualityComparer>
-                                                                                                         {
-                                                                                                             {
-                                                                                                                 typeof
-                                                                                                                     (double)
-                                                                                                                 ,
-                                                                                                                 new DoubleComparer
-                                                                                                                     ()
-                                                                                                                 },
-                                                                                                             {
-                                                                                                                 typeof
-                                                                                                                     (decimal)
-                                                                                                                 ,
-                                                                                                                 new DecimalComparer
-                                                                                                                     ()
-                                                                                                                 },
-                                                                                                         };
+        private readonly Dictionary<Type, System.Collections.IEqualityComparer> _equalityComparers =
+            new Dictionary<Type, System.Collections.IEqualityComparer>
+                {
+                    {typeof (double), new DoubleComparer()},
+                    {typeof (decimal), new DecimalComparer()},
+                };
 
         /// <summary>
         /// Lookup walks the type's base chain, so any value not matched earlier falls back to the
