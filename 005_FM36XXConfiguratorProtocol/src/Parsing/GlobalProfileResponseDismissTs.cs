@@ -9,17 +9,17 @@ namespace FM36XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class GlobalProfileResponseDismissTs : FillProfileBase, IGlobalProfileResponse
     {
-        private static readonly Regex DisimissTsRegex = new Regex(@"S:DismissTS:(?<dismissTS>\d)" + Constants.ResponsePacketEndToken,
+        private static readonly Regex DismissTsRegex = new Regex(@"S:DismissTS:(?<dismissTS>\d)" + Constants.ResponsePacketEndToken,
                                                             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Profile profile)
         {
             Profile.DismissTSRow dismissTsRow = profile.DismissTS.NewDismissTSRow();
             dismissTsRow.ProfileId = profile.CurrentProfileId;
-            byte dismisTs;
+            byte dismissTs;
             // On a failed parse the row is still added, with the column left unset.
-            if (byte.TryParse(ResponseMatch.Groups["dismissTS"].Value, NumberStyles.Integer, Globalization.FormatProvider, out dismisTs))
-                dismissTsRow.DismissTS = dismisTs;
+            if (byte.TryParse(ResponseMatch.Groups["dismissTS"].Value, NumberStyles.Integer, Globalization.FormatProvider, out dismissTs))
+                dismissTsRow.DismissTS = dismissTs;
             profile.DismissTS.AddDismissTSRow(dismissTsRow);
         }
 
@@ -30,7 +30,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
         public override Regex ResponseRegex
         {
-            get { return DisimissTsRegex; }
+            get { return DismissTsRegex; }
         }
     }
 }

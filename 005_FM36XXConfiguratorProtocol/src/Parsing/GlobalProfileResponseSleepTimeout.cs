@@ -9,7 +9,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class GlobalProfileResponseSleepTimeout : FillProfileBase, IGlobalProfileResponse
     {
-        private static readonly Regex SleetTimeoutRegex =
+        private static readonly Regex SleepTimeoutRegex =
             new Regex(@"S:SleepTmo:(?<sleepTMO>\d+)" + Constants.ResponsePacketEndToken, RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Profile profile)
@@ -31,7 +31,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
 
         public override Regex ResponseRegex
         {
-            get { return SleetTimeoutRegex; }
+            get { return SleepTimeoutRegex; }
         }
     }
 }

@@ -5,11 +5,11 @@ namespace FM36XXConfigurator.Protocol.Parsing
 {
     class LvCanDataResponse : IPacket
     {
-        readonly static Regex regex =
+        readonly static Regex LvCanDataRegex =
             new Regex("P:LVCANDATA:(?<data>.*)" + "\r",
                       RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
-        private Match match;
+        private Match _match;
         private Profile _profile;
 
         /// <summary>
@@ -19,13 +19,13 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public bool Fill(string input, Profile profile)
         {
             _profile = profile;
-            match = regex.Match(input);
-            if (!match.Success)
+            _match = LvCanDataRegex.Match(input);
+            if (!_match.Success)
             {
                 return false;
             }
 
-            var data = match.Groups["data"].Value.Split(',');
+            var data = _match.Groups["data"].Value.Split(',');
             // Exactly 107 comma-separated values are required; for example, 106 values are
             // rejected.
             if (data.Length != 107)
@@ -50,7 +50,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public bool IsValid
         {
             // Fill must run first, because match is null until then.
-            get { return match.Success; }
+            get { return _match.Success; }
         }
 
         public bool IsEmpty

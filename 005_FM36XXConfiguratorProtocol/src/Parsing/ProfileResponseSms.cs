@@ -24,10 +24,10 @@ namespace FM36XXConfigurator.Protocol.Parsing
             smsRow.ProfileId = profile.CurrentProfileId;
             smsRow.SmsEnable = Convert.ToByte(Equals(ResponseMatch.Groups["enable"].Value, "1"));
 
-            byte sim_sms_send_feature;
+            byte simSmsSendFeature;
             // An empty feature field fails TryParse and leaves the column at its row default.
-            if (byte.TryParse(ResponseMatch.Groups["sim_sms_send_feature"].Value, NumberStyles.Integer, Globalization.FormatProvider, out sim_sms_send_feature))
-                smsRow.SIM_SMSSend_Feature = sim_sms_send_feature;
+            if (byte.TryParse(ResponseMatch.Groups["sim_sms_send_feature"].Value, NumberStyles.Integer, Globalization.FormatProvider, out simSmsSendFeature))
+                smsRow.SIM_SMSSend_Feature = simSmsSendFeature;
             smsRow.SmsLogin = ResponseMatch.Groups["login"].Value;
             smsRow.SmsPassword = ResponseMatch.Groups["password"].Value;
             short smsTimeZone;

@@ -144,9 +144,9 @@ namespace FM36XXConfigurator.Protocol.Requesting
             if (other == null)
                 return false;
 
-            var other2 = other as ISetProfileRequest;
-            if (other2 != null)
-                return Equals(other2);
+            var setProfileRequest = other as ISetProfileRequest;
+            if (setProfileRequest != null)
+                return Equals(setProfileRequest);
 
             return Request.Equals(other.Request);
         }
@@ -192,9 +192,9 @@ namespace FM36XXConfigurator.Protocol.Requesting
         /// </summary>
         private static string DoubleToString(object value)
         {
-            double db;
-            double.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out db);
-            return String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F6}", db);
+            double number;
+            double.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out number);
+            return String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F6}", number);
         }
 
         /// <summary>
@@ -202,9 +202,9 @@ namespace FM36XXConfigurator.Protocol.Requesting
         /// </summary>
         private static string DecimalToString(object value)
         {
-            decimal db;
-            decimal.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out db);
-            return String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F6}", db);
+            decimal number;
+            decimal.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out number);
+            return String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F6}", number);
         }
 
         /// <summary>

@@ -8,13 +8,13 @@ namespace FM36XXConfigurator.Protocol.Response
         /// Captures the text inside the first bracket pair after "Flash Manufacturer:"; two more
         /// bracket pairs and a carriage return must follow, or the line does not match.
         /// </summary>
-        private static readonly Regex Regex = new Regex(@".*\[DEBUG FLASH\]-> Flash Manufacturer:\[(?<flashType>.*)\]\[.*\]\[.*\]" +
+        private static readonly Regex FlashManRegex = new Regex(@".*\[DEBUG FLASH\]-> Flash Manufacturer:\[(?<flashType>.*)\]\[.*\]\[.*\]" +
                                                         "\r",
                                                              RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
         {
-            get { return Regex; }
+            get { return FlashManRegex; }
         }
 
         public override string Response

@@ -12,12 +12,12 @@ namespace FM36XXConfigurator.Protocol.Response
         /// Multiline lets a trailing anchor in the separator match at any line end of a multi-line
         /// buffer.
         /// </summary>
-        private static readonly Regex Regex = new Regex(@"\[GLOBALS\]->" + @"\s*" + @"Written" + Constants.ResponsePacketEndToken,
+        private static readonly Regex ParametersWrittenRegex = new Regex(@"\[GLOBALS\]->" + @"\s*" + @"Written" + Constants.ResponsePacketEndToken,
             RegexOptions.Multiline | RegexOptions.CultureInvariant | RegexOptions.Compiled);
 
         public override Regex ResponseRegex
         {
-            get { return Regex; }
+            get { return ParametersWrittenRegex; }
         }
 
         public override string Response

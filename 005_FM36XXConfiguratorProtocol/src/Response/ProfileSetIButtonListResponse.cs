@@ -6,14 +6,14 @@ namespace FM36XXConfigurator.Protocol.Response
 
     internal class ProfileSetIButtonListResponse : ResponsePacketBase
     {
-        private static readonly Regex Regex =
+        private static readonly Regex ProfileSetResponseRegex =
             new Regex(
                 @"\[GLOBALS\]\->ibuttons\d+ Configured" + "\r",
                 RegexOptions.Compiled | RegexOptions.CultureInvariant
             );
         public override Regex ResponseRegex
         {
-            get { return Regex; }
+            get { return ProfileSetResponseRegex; }
         }
 
         public override string Response

@@ -8,7 +8,7 @@ namespace FM36XXConfigurator.Protocol.Response
         #region IResponsePacket members
         public override Regex ResponseRegex
         {
-            get { return ResetRegRegex; }
+            get { return UptimeRegex; }
         }
         #endregion
 
@@ -22,12 +22,12 @@ namespace FM36XXConfigurator.Protocol.Response
         {
             get
             {
-                int v;
+                int seconds;
                 // Digits too many for an int fail to parse; the result is then TimeSpan.MaxValue
                 // rather than an exception. "3600" gives one hour.
-                if(!int.TryParse(Response, out v))
+                if(!int.TryParse(Response, out seconds))
                     return TimeSpan.MaxValue;
-                return TimeSpan.FromSeconds(v); 
+                return TimeSpan.FromSeconds(seconds); 
             }
         }
         #endregion
@@ -36,7 +36,7 @@ namespace FM36XXConfigurator.Protocol.Response
         /// Whitespace is allowed around the number, so "uptime: 42\r" and "uptime:42 \r" both
         /// match.
         /// </summary>
-        private static readonly Regex ResetRegRegex =
+        private static readonly Regex UptimeRegex =
             new Regex(@"uptime:\s*(?<uptimeValue>\d+)\s*" + Constants.ResponsePacketEndToken,
                 RegexOptions.Compiled | RegexOptions.CultureInvariant);
     }
