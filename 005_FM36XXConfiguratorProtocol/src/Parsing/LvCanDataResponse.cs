@@ -62,11 +62,11 @@ namespace FM36XXConfigurator.Protocol.Parsing
                 {
                     // Blank, "0", "0.0", "0.00" and "0.000" count as empty; any other text, such
                     // as "0.0000", counts as data.
-                    if (lvCanDataRow.Value.ToString().Length > 0 &&
-                        lvCanDataRow.Value.ToString() != "0" &&
-                        lvCanDataRow.Value.ToString() != "0.0" &&
-                        lvCanDataRow.Value.ToString() != "0.00" &&
-                        lvCanDataRow.Value.ToString() != "0.000")
+                    if (lvCanDataRow.Value.Length > 0 &&
+                        lvCanDataRow.Value != "0" &&
+                        lvCanDataRow.Value != "0.0" &&
+                        lvCanDataRow.Value != "0.00" &&
+                        lvCanDataRow.Value != "0.000")
                     {
                         isEmpty = false;
                         break;

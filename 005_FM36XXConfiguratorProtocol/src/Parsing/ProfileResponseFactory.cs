@@ -19,7 +19,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             var args = constructorArguments == null ? null : constructorArguments.ToArray();
             // Scans every loaded assembly for concrete T types that have a public constructor
             // matching the exact runtime argument types.
-            var result = AppDomain.CurrentDomain.GetAssemblies()
+            return AppDomain.CurrentDomain.GetAssemblies()
               .SelectMany(s => s.GetTypes())
               .Where(p => targetType.IsAssignableFrom(p) && !p.IsInterface && !p.IsAbstract)
               .Select(x => x.GetConstructor(argTypes))
@@ -27,7 +27,6 @@ namespace FM36XXConfigurator.Protocol.Parsing
               .Select(x => x.Invoke(args))
               .Cast<T>()
               .ToList();
-            return result;
         }
     }
 }

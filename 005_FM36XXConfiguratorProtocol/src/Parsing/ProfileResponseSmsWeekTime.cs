@@ -20,7 +20,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             var smsWTimeRow = profile.SSMSWTime.NewSSMSWTimeRow();
             smsWTimeRow.ProfileId = profile.CurrentProfileId;
             // The values are kept as the raw comma-joined text and are not split.
-            smsWTimeRow.WeekTime = ResponseMatch.Groups["smsWeekTime"].Value.ToString();
+            smsWTimeRow.WeekTime = ResponseMatch.Groups["smsWeekTime"].Value;
             profile.SSMSWTime.AddSSMSWTimeRow(smsWTimeRow);
         }
 

@@ -40,11 +40,10 @@ namespace FM36XXConfigurator.Protocol.Requesting
 
             // Keys are sent in upper case with a trailing comma, so "ab,cd" goes out as "AB,CD,";
             // an empty row set gives just ",", and an empty key cell an empty key.
-            IList<object> result = new List<object>
+            return new List<object>
             {
                 string.Join(",", requestValues.Select(x => (x ?? string.Empty).ToUpperInvariant()).ToArray()) + ","
             };
-            return result; 
         }
 
         protected override DataTable[] RequestDataTables

@@ -12,8 +12,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
 
         public ProfileSetLvCan(Profile profile) : base("P:LVCAN:")
         {
-            _requestDataTables = new System.Data.DataTable[2];
-            System.Array.Copy(new System.Data.DataTable[] {profile.Can, profile.LvCan}, _requestDataTables, 2);
+            _requestDataTables = new System.Data.DataTable[] {profile.Can, profile.LvCan};
         }
 
         protected override System.Data.DataTable[] RequestDataTables

@@ -29,13 +29,12 @@ namespace FM36XXConfigurator.Protocol.Response
             get
             {
                 if (!IsValid) return false;
-                Match match = ResponseMatch;
 
                 // Reading Saved after a match also raises the counter-received notice on the port,
                 // each time it is read.
                 GpsSerialPort.Instance.OnIgnOnCounterDataReceived(true);
 
-                return (byte.Parse(match.Groups["Result"].Value) == 1);
+                return (byte.Parse(ResponseMatch.Groups["Result"].Value) == 1);
             }
         }
 

@@ -32,11 +32,10 @@ namespace FM36XXConfigurator.Protocol.Response
                 // Returns false when no reply matched, before notifying the serial port.
                 if (!IsValid)
                     return false;
-                var responseMatch = ResponseMatch;
                 // The notification is raised with true whenever a reply matched, even if the
                 // result is not 1.
                 GpsSerialPort.Instance.OnOdometerDataReceived(true);
-                return byte.Parse(responseMatch.Groups["Result"].Value) == 1;
+                return byte.Parse(ResponseMatch.Groups["Result"].Value) == 1;
             }
         }
 
