@@ -2,8 +2,6 @@ using System.Text.RegularExpressions;
 
 namespace FM36XXConfigurator.Protocol
 {
-	using RegexOptions = System.Text.RegularExpressions.RegexOptions;
-
 	internal class PacketResponse : Response.ResponsePacketBase
 	{
 		private static readonly Regex PacketRegex =

@@ -2,8 +2,6 @@ using System.Text.RegularExpressions;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
-    using RegexOptions = System.Text.RegularExpressions.RegexOptions;
-
     internal class ProfileSetIButtonListResponse : ResponsePacketBase
     {
         private static readonly Regex ProfileSetResponseRegex =

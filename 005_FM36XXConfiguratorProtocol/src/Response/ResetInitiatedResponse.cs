@@ -2,7 +2,6 @@ using System.Text.RegularExpressions;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
-	using RegexOptions = System.Text.RegularExpressions.RegexOptions;
 	internal class ResetInitiatedResponse : ResponsePacketBase
 	{
 		/// <summary>
