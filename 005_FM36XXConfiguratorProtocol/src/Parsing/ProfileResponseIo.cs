@@ -29,7 +29,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
             // by index.
             var dataFields = ResponseMatch.Groups["data"].Value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
-            short i = 0;
+            short ioId = 0;
 
             byte priority;
             int highLevel;
@@ -39,24 +39,24 @@ namespace FM36XXConfigurator.Protocol.Parsing
             // variables to store row
 
             // Begin processing the data and filling table
-            for (int ub = 0; ub < 290; ub += ConfigParametersPerIoElement)
+            for (int field = 0; field < 290; field += ConfigParametersPerIoElement)
             {
                 var newRow = profile.IO.NewIORow();
                 newRow.ProfileId = profile.CurrentProfileId;
-                newRow.IOId = i;
-                i++;
+                newRow.IOId = ioId;
+                ioId++;
 
                 // TryParse leaves a column at its row default when a field does not fit the type,
                 // for example a priority above 255.
-                if (byte.TryParse(dataFields[ub], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out priority))
+                if (byte.TryParse(dataFields[field], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out priority))
                     newRow.Priority = priority;
-                if(int.TryParse(dataFields[ub + 1], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out highLevel))
+                if(int.TryParse(dataFields[field + 1], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out highLevel))
                     newRow.HighLevel = highLevel;
-                if(int.TryParse(dataFields[ub + 2], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out lowLevel))
+                if(int.TryParse(dataFields[field + 2], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out lowLevel))
                     newRow.LowLevel = lowLevel;
-                if(byte.TryParse(dataFields[ub + 3], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out generateEvent))
+                if(byte.TryParse(dataFields[field + 3], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out generateEvent))
                     newRow.GenerateEvent = generateEvent;
-                if(uint.TryParse(dataFields[ub + 4], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out avgCounter))
+                if(uint.TryParse(dataFields[field + 4], System.Globalization.NumberStyles.Integer, Globalization.FormatProvider, out avgCounter))
                     newRow.AvgCounter = avgCounter;
 
                 profile.IO.AddIORow(newRow);

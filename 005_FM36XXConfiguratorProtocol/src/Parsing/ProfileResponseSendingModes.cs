@@ -53,15 +53,15 @@ namespace FM36XXConfigurator.Protocol.Parsing
                 if (uint.TryParse(sendingModes[i + 6], out sendPeriod))
                     sModesRow.SendPeriod = sendPeriod;
 
-                var temp = string.Empty; // store sms weektime
+                var smsWeekTime = string.Empty; // store sms weektime
                 // Indexes 7 to 26 relative to the mode start hold the 20 week-time values, which
                 // are stored as one comma-joined string.
                 for (int j = 7; j < 27; j++) // set to fields holding sms weektime
                 {
-                    temp += sendingModes[i + j] + ",";
+                    smsWeekTime += sendingModes[i + j] + ",";
                 }
 
-                sModesRow.SmsWeekTime = string.Format("{0}", temp.Remove(temp.Length - 1, 1));
+                sModesRow.SmsWeekTime = string.Format("{0}", smsWeekTime.Remove(smsWeekTime.Length - 1, 1));
 
                 profile.sModes.AddsModesRow(sModesRow);
             }
