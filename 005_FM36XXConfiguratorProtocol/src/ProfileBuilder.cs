@@ -27,7 +27,7 @@ namespace FM36XXConfigurator.Protocol
             // their rows with profile.CurrentProfileId.
             profile.Security.AddSecurityRow(string.Empty, string.Empty);
 
-            profile._Profile.AddProfileRow((short)1, "0");
+            profile._Profile.AddProfileRow(1, "0");
             foreach (var filler in _validFillers)
             {
                 filler.FillProfile(profile);
