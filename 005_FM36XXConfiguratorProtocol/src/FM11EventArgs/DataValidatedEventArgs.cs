@@ -9,7 +9,7 @@ namespace FM36XXConfigurator.Protocol.FM11EventArgs
     public class DataValidatedEventArgs : System.EventArgs
     {
         private readonly Dictionary<string, string> _validatedResponses;
-        private readonly System.Text.RegularExpressions.Regex _responseNameRegex;
+        private readonly Regex _responseNameRegex;
 
         public DataValidatedEventArgs(Dictionary<string, string> validatedResponses)
         {
@@ -17,11 +17,8 @@ namespace FM36XXConfigurator.Protocol.FM11EventArgs
             _validatedResponses = new Dictionary<string, string>(validatedResponses);
             // Takes the packet name between "P:" and the last colon, so "P:SScenJamm:1,2" yields
             // "SScenJamm".
-            _responseNameRegex = new System.Text.RegularExpressions.Regex("P:(?<name>.*):.*$",
-                                                                          System.Text.RegularExpressions.RegexOptions.
-                                                                              Compiled |
-                                                                          System.Text.RegularExpressions.RegexOptions.
-                                                                              CultureInvariant);
+            _responseNameRegex = new Regex("P:(?<name>.*):.*$",
+                                           RegexOptions.Compiled | RegexOptions.CultureInvariant);
         }
 
         public override string ToString()

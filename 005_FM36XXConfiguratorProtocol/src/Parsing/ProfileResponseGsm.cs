@@ -20,18 +20,15 @@ namespace FM36XXConfigurator.Protocol.Parsing
             byte answerAuto;
             // Each field is set only if it parses, so out-of-range values leave the column unset
             // rather than throwing.
-            if (
-                byte.TryParse(ResponseMatch.Groups["answerAuto"].Value, NumberStyles.Integer,
+            if (byte.TryParse(ResponseMatch.Groups["answerAuto"].Value, NumberStyles.Integer,
                               Globalization.FormatProvider, out answerAuto))
                 gsmRow.AnswerAuto = answerAuto;
             byte transferProto;
-            if (
-                byte.TryParse(ResponseMatch.Groups["transferProto"].Value, NumberStyles.Integer,
+            if (byte.TryParse(ResponseMatch.Groups["transferProto"].Value, NumberStyles.Integer,
                               Globalization.FormatProvider, out transferProto))
                 gsmRow.TransferProtocol = transferProto;
             byte minSavedRecords;
-            if (
-                byte.TryParse(ResponseMatch.Groups["minSavedRecords"].Value, NumberStyles.Integer,
+            if (byte.TryParse(ResponseMatch.Groups["minSavedRecords"].Value, NumberStyles.Integer,
                               Globalization.FormatProvider, out minSavedRecords))
                 gsmRow.MinSavedRecords = minSavedRecords;
             profile.Gsm.AddGsmRow(gsmRow);

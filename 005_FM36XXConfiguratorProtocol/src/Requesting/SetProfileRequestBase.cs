@@ -214,8 +214,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
         {
             return String.Format("{0}{2}{1}", Prefix, "\n",
                                  string.Join(",",
-                                             RequestValues.Select(x => GetStringRepresentation(x.GetType(), x)).
-                                                 ToArray()));
+                                             RequestValues.Select(x => GetStringRepresentation(x.GetType(), x)).ToArray()));
         }
 
         /// <summary>

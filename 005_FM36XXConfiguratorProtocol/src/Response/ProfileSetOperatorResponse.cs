@@ -18,8 +18,7 @@ namespace FM36XXConfigurator.Protocol.Response
         {
             get
             {
-                return
-                    SetProfileResponseRegex;
+                return SetProfileResponseRegex;
             }
         }
         #endregion
