@@ -51,15 +51,15 @@ namespace FM36XXConfigurator.Protocol
 		public event EventHandler<FlashManRecievedEventArgs> FlashManReceived;
 		public event EventHandler<OdometerSavedEventArgs> OdometerSaved;
 		public event EventHandler<IgnOnCounterSavedEventArgs> IgnOnCounterSaved;
-		public event EventHandler<OdometerDataReceivedEventArgs> _odometerDataReceived;
-		public event EventHandler<IgnOnCounterDataReceivedEventArgs> _ignoncounterDataReceived;
+		public event EventHandler<OdometerDataReceivedEventArgs> OdometerDataReceived;
+		public event EventHandler<IgnOnCounterDataReceivedEventArgs> IgnOnCounterDataReceived;
 		private readonly SerialPort _port;
 		private bool _abortRecordsReading;
 		private readonly StringBuilder _buffer;
 		private bool _isBusy;
 		private static GpsSerialPort _instance;
 
-		private event EventHandler<LvCanDataReceivedEventArgs> _LvCanDataReceived;
+		public event EventHandler<LvCanDataReceivedEventArgs> LvCanDataReceived;
 		public event EventHandler<InfoRecievedEventArgs> InfoReceived;
 		
 		public event Action IsBusyChanged
@@ -69,10 +69,6 @@ namespace FM36XXConfigurator.Protocol
 		public event Action Closed
 			= delegate { };
 
-		private static bool TryParsePacket<TRequest, TResponse>(TResponse x)
-			where TRequest : IRequestPacket
-			where TResponse : IResponsePacket
-	{ return !x.IsValid; }
 		/// <summary>
 		/// Raised asynchronously through BeginInvoke, so handlers run on another thread after the
 		/// monitor is released.
@@ -224,21 +220,21 @@ namespace FM36XXConfigurator.Protocol
 
 		private void OnLvCanDataReceived(bool result)
 		{
-			if (_LvCanDataReceived != null) _LvCanDataReceived(this, new LvCanDataReceivedEventArgs(result));
+			if (LvCanDataReceived != null) LvCanDataReceived(this, new LvCanDataReceivedEventArgs(result));
 		}
 		public void OnOdometerDataReceived(bool result)
 		{
-			if (_odometerDataReceived != null) _odometerDataReceived(this, new OdometerDataReceivedEventArgs(result));
+			if (OdometerDataReceived != null) OdometerDataReceived(this, new OdometerDataReceivedEventArgs(result));
 		}
 		public void OnIgnOnCounterDataReceived(bool result)
 		{
-			if (_ignoncounterDataReceived != null) _ignoncounterDataReceived(this, new IgnOnCounterDataReceivedEventArgs(result));
+			if (IgnOnCounterDataReceived != null) IgnOnCounterDataReceived(this, new IgnOnCounterDataReceivedEventArgs(result));
 		}
 
-		private void OnTimeout(TimeoutReason tr)
+		private void OnTimeout(TimeoutReason reason)
 		{
 			var handler = Timeout;
-			if (handler != null) handler(this, new TimeoutEventArgs(tr));
+			if (handler != null) handler(this, new TimeoutEventArgs(reason));
 		}
 
 		private void OnRecordsInfoReceived(string imei, string flashType, int dataBlocks)
@@ -363,7 +359,7 @@ namespace FM36XXConfigurator.Protocol
 		/// Setting this flag stops a download in progress before its next block; ReadRecords sets
 		/// it itself on failure or host abort. It is never cleared here.
 		/// </summary>
-		public bool AbortRerodsReading
+		public bool AbortRecordsReading
 		{
 			get { return _abortRecordsReading; }
 			set
@@ -408,7 +404,6 @@ namespace FM36XXConfigurator.Protocol
 			{
 				closePort.BeginInvoke(asyncResult =>
 				{
-					var port = (SerialPort)asyncResult.AsyncState;
 					OnClosed();
 				}, _port);
 			}
@@ -1064,13 +1059,13 @@ namespace FM36XXConfigurator.Protocol
 
 					var profile = builder.BuildProfile(false);
 
-					var ee = new ProfileReceivedEventArgs(ProfileReceivedResult.Ok, profile);
+					var received = new ProfileReceivedEventArgs(ProfileReceivedResult.Ok, profile);
 					if (verify)
-						OnProfileForVerificationReceived(ee);
+						OnProfileForVerificationReceived(received);
 					else
 					{
 						Log("Profile was received successfully.");
-						OnProfileReceived(ee);
+						OnProfileReceived(received);
 					}
 				}
 				catch (Exception e)
@@ -1132,7 +1127,7 @@ namespace FM36XXConfigurator.Protocol
 						return;
 					}
 
-					var flag = true;
+					var success = true;
 
 					var globalProfilePackets = new List<IRequestPacket<ResponsePacketBase>>();
 					foreach (var packet in new SetProfileDataInvoker(profile).Packets)
@@ -1150,7 +1145,7 @@ namespace FM36XXConfigurator.Protocol
 
 					Debug("***** FLASHING PROFILE *****");
 					var saveProfileResponse = SendRequestPacket(new SaveProfileRequest(), GpsSerialPortConstants.WriteProfileTimeout);
-					flag &= saveProfileResponse.IsValid;
+					success &= saveProfileResponse.IsValid;
 
 					foreach (var globalProfilePacket in globalProfilePackets.OrderBy(packet => packet.Request.StartsWith("S:SMS_Event:")))
 					{
@@ -1159,9 +1154,9 @@ namespace FM36XXConfigurator.Protocol
 
 					Debug("***** WRITE PARAMETERS *****");
 					var writeParametersResponse = SendRequestPacket(new WriteParamRequest(), GpsSerialPortConstants.WriteParametersTimeout);
-					flag &= writeParametersResponse.IsValid;
+					success &= writeParametersResponse.IsValid;
 
-					OnProfileSent(new ProfileSentEventArgs(flag));
+					OnProfileSent(new ProfileSentEventArgs(success));
 					SetLoggingMode(true);
 				}
 				catch (Exception e)
@@ -1241,9 +1236,9 @@ namespace FM36XXConfigurator.Protocol
 							{
 								if (_port.BytesToRead > 0)
 								{
-									var btr = new byte[_port.BytesToRead];
-									_port.Read(btr, 0, btr.Length);
-									ms.Write(btr, 0, btr.Length);
+									var bytes = new byte[_port.BytesToRead];
+									_port.Read(bytes, 0, bytes.Length);
+									ms.Write(bytes, 0, bytes.Length);
 									// Each read re-parses everything received so far, because a
 									// block may arrive in several pieces.
 									recordsDataResponse = new RecordsDataResponse(ms);
@@ -1338,7 +1333,7 @@ namespace FM36XXConfigurator.Protocol
 								repeat = true;
 								counter++;
 							}
-						} while (repeat && counter < 5);
+						} while (repeat && counter < GpsSerialPortConstants.LvCan_READ_ATTEMPTS);
 
 						if (repeat) success = false;
 						else success = true;
@@ -1397,24 +1392,6 @@ namespace FM36XXConfigurator.Protocol
 				result = ProfileReceivedResult.Failed;
 
 			return result;
-		}
-
-		public event EventHandler<LvCanDataReceivedEventArgs> LvCanDataReceived
-		{
-			add { _LvCanDataReceived += value; }
-			remove { _LvCanDataReceived -= value; }
-		}
-
-		public event EventHandler<OdometerDataReceivedEventArgs> OdometerDataReceived
-		{
-			add { _odometerDataReceived += value; }
-			remove { _odometerDataReceived -= value; }
-		}
-
-		public event EventHandler<IgnOnCounterDataReceivedEventArgs> IgnOnCounterDataReceived
-		{
-			add { _ignoncounterDataReceived += value; }
-			remove { _ignoncounterDataReceived -= value; }
 		}
 
 		private void DoWork<T>(IWork<T> work) where T : ResponsePacketBase
@@ -1652,10 +1629,10 @@ namespace FM36XXConfigurator.Protocol
 		{
 			if (!_port.IsOpen) return false;
 			ClearBuffer();
-			var wt = _port.WriteTimeout;
+			var writeTimeout = _port.WriteTimeout;
 			_port.WriteTimeout = 50;
 			var response = SendRequestPacket(new PingRequest(), GpsSerialPortConstants.WaitPingTimeout);
-			_port.WriteTimeout = wt;
+			_port.WriteTimeout = writeTimeout;
 			Log(response.IsValid ? "Valid response from {0}" : "No response from {0}", PortName);
 			return response.IsValid;
 		}
@@ -1670,10 +1647,10 @@ namespace FM36XXConfigurator.Protocol
 				return true;
 			if (!_port.IsOpen) return false;
 			ClearBuffer();
-			var wt = _port.WriteTimeout;
+			var writeTimeout = _port.WriteTimeout;
 			_port.WriteTimeout = 50;
 			var response = SendRequestPacket(new LoggingModeRequest(enable), GpsSerialPortConstants.WaitPingTimeout);
-			_port.WriteTimeout = wt;
+			_port.WriteTimeout = writeTimeout;
 			Log(response.IsValid ? "Valid response from {0}" : "No response from {0}", PortName);
 			return response.IsValid;
 		}

@@ -9,8 +9,8 @@ namespace FM36XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class GlobalProfileResponseSleepTimeout : FillProfileBase, IGlobalProfileResponse
     {
-        private static readonly Regex SleetTimeoutRegex =
-            new Regex(@"S:SleepTmo:(?<sleepTMO>\d+)" + NumberLineSeparator, RegexOptions.Compiled | RegexOptions.CultureInvariant);
+        private static readonly Regex SleepTimeoutRegex =
+            new Regex(@"S:SleepTmo:(?<sleepTMO>\d+)" + Constants.ResponsePacketEndToken, RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Profile profile)
         {
@@ -26,12 +26,12 @@ namespace FM36XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // The default timeout is 1, not zero.
-            get { return string.Format("S:SleepTmo:1{0}", NumberLineSeparator); }
+            get { return string.Format("S:SleepTmo:1{0}", Constants.ResponsePacketEndToken); }
         }
 
         public override Regex ResponseRegex
         {
-            get { return SleetTimeoutRegex; }
+            get { return SleepTimeoutRegex; }
         }
     }
 }

@@ -10,7 +10,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
     internal class ProfileResponseGsm : FillProfileBase, IProfileResponse
     {
         private static readonly Regex GsmRegex =
-            new Regex(@"P:SGsm:(?<answerAuto>\d+),(?<transferProto>\d),(?<minSavedRecords>\d+)*" + NumberLineSeparator,
+            new Regex(@"P:SGsm:(?<answerAuto>\d+),(?<transferProto>\d),(?<minSavedRecords>\d+)*" + Constants.ResponsePacketEndToken,
                       RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Common.Profile profile)
@@ -20,18 +20,15 @@ namespace FM36XXConfigurator.Protocol.Parsing
             byte answerAuto;
             // Each field is set only if it parses, so out-of-range values leave the column unset
             // rather than throwing.
-            if (
-                byte.TryParse(ResponseMatch.Groups["answerAuto"].Value, NumberStyles.Integer,
+            if (byte.TryParse(ResponseMatch.Groups["answerAuto"].Value, NumberStyles.Integer,
                               Globalization.FormatProvider, out answerAuto))
                 gsmRow.AnswerAuto = answerAuto;
             byte transferProto;
-            if (
-                byte.TryParse(ResponseMatch.Groups["transferProto"].Value, NumberStyles.Integer,
+            if (byte.TryParse(ResponseMatch.Groups["transferProto"].Value, NumberStyles.Integer,
                               Globalization.FormatProvider, out transferProto))
                 gsmRow.TransferProtocol = transferProto;
             byte minSavedRecords;
-            if (
-                byte.TryParse(ResponseMatch.Groups["minSavedRecords"].Value, NumberStyles.Integer,
+            if (byte.TryParse(ResponseMatch.Groups["minSavedRecords"].Value, NumberStyles.Integer,
                               Globalization.FormatProvider, out minSavedRecords))
                 gsmRow.MinSavedRecords = minSavedRecords;
             profile.Gsm.AddGsmRow(gsmRow);
@@ -42,7 +39,7 @@ namespace FM36XXConfigurator.Protocol.Parsing
         {
             get
             {
-                return "P:SGsm:3,0,0" + NumberLineSeparator;
+                return "P:SGsm:3,0,0" + Constants.ResponsePacketEndToken;
             }
         }
 

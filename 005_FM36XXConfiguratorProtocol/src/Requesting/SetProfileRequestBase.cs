@@ -19,24 +19,12 @@ namespace FM36XXConfigurator.Protocol.Requesting
         /// Doubles and decimals are compared with their own comparers instead of Equals when two
         /// requests are compared.
         /// </summary>
-        private readonly Dictionary<Type, System.Collections.IEqualityComparer> _equalityComparers = new Dictionary
-            <Type, System.Collections.IEqualityComparer>
-                                                                                                         {
-                                                                                                             {
-                                                                                                                 typeof
-                                                                                                                     (double)
-                                                                                                                 ,
-                                                                                                                 new DoubleComparer
-                                                                                                                     ()
-                                                                                                                 },
-                                                                                                             {
-                                                                                                                 typeof
-                                                                                                                     (decimal)
-                                                                                                                 ,
-                                                                                                                 new DecimalComparer
-                                                                                                                     ()
-                                                                                                                 },
-                                                                                                         };
+        private readonly Dictionary<Type, System.Collections.IEqualityComparer> _equalityComparers =
+            new Dictionary<Type, System.Collections.IEqualityComparer>
+                {
+                    {typeof (double), new DoubleComparer()},
+                    {typeof (decimal), new DecimalComparer()},
+                };
 
         /// <summary>
         /// Lookup walks the type's base chain, so any value not matched earlier falls back to the
@@ -156,9 +144,9 @@ namespace FM36XXConfigurator.Protocol.Requesting
             if (other == null)
                 return false;
 
-            var other2 = other as ISetProfileRequest;
-            if (other2 != null)
-                return Equals(other2);
+            var setProfileRequest = other as ISetProfileRequest;
+            if (setProfileRequest != null)
+                return Equals(setProfileRequest);
 
             return Request.Equals(other.Request);
         }
@@ -204,9 +192,9 @@ namespace FM36XXConfigurator.Protocol.Requesting
         /// </summary>
         private static string DoubleToString(object value)
         {
-            double db;
-            double.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out db);
-            return String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F6}", db);
+            double number;
+            double.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out number);
+            return String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F6}", number);
         }
 
         /// <summary>
@@ -214,9 +202,9 @@ namespace FM36XXConfigurator.Protocol.Requesting
         /// </summary>
         private static string DecimalToString(object value)
         {
-            decimal db;
-            decimal.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out db);
-            return String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F6}", db);
+            decimal number;
+            decimal.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out number);
+            return String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F6}", number);
         }
 
         /// <summary>
@@ -226,8 +214,7 @@ namespace FM36XXConfigurator.Protocol.Requesting
         {
             return String.Format("{0}{2}{1}", Prefix, "\n",
                                  string.Join(",",
-                                             RequestValues.Select(x => GetStringRepresentation(x.GetType(), x)).
-                                                 ToArray()));
+                                             RequestValues.Select(x => GetStringRepresentation(x.GetType(), x)).ToArray()));
         }
 
         /// <summary>

@@ -2,18 +2,16 @@ using System.Text.RegularExpressions;
 
 namespace FM36XXConfigurator.Protocol.Response
 {
-    using RegexOptions = System.Text.RegularExpressions.RegexOptions;
-
     internal class ProfileSetIButtonListResponse : ResponsePacketBase
     {
-        private static readonly Regex Regex =
+        private static readonly Regex ProfileSetResponseRegex =
             new Regex(
                 @"\[GLOBALS\]\->ibuttons\d+ Configured" + "\r",
                 RegexOptions.Compiled | RegexOptions.CultureInvariant
             );
         public override Regex ResponseRegex
         {
-            get { return Regex; }
+            get { return ProfileSetResponseRegex; }
         }
 
         public override string Response
