@@ -69,6 +69,10 @@ namespace FM36XXConfigurator.Protocol
 		public event Action Closed
 			= delegate { };
 
+		private static bool TryParsePacket<TRequest, TResponse>(TResponse x)
+			where TRequest : IRequestPacket
+			where TResponse : IResponsePacket
+	{ return !x.IsValid; }
 		/// <summary>
 		/// Raised asynchronously through BeginInvoke, so handlers run on another thread after the
 		/// monitor is released.
