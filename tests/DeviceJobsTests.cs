@@ -451,7 +451,7 @@ namespace FM36XXConfigurator.Tests
 				var lvCan = _window.Show<Configuration.LvCanUserControlShell>();
 				_window.Ui(() => MainWindow.Controls(lvCan).OfType<Button>().Single(x => x.Name == "readButton").PerformClick());
 				var watch = Stopwatch.StartNew();
-				while (_window.Ui(() => ProfileProvider.Instance.Profile.LvCanData.Count) == 0 && watch.Elapsed.TotalSeconds < 30)
+				while ((_window.Ui(() => ProfileProvider.Instance.Profile.LvCanData.Count) == 0 || Protocol.GpsSerialPort.Instance.IsBusy) && watch.Elapsed.TotalSeconds < 30)
 					Thread.Sleep(100);
 				Assert.Equal(107, _window.Ui(() => ProfileProvider.Instance.Profile.LvCanData.Count));
 			}
